@@ -1,0 +1,105 @@
+namespace DravoRa.ThemeTool {
+	using System;
+	using System.Collections;
+	using System.Xml.Serialization;
+	
+	[Serializable()]
+	public class icontablebase : CollectionBase  {
+		 
+		
+		public icon this[ int index  ] {
+			
+			get {
+				return( (icon) List[index] );
+			}
+			set {
+				List[index] = value;
+			}
+		}
+
+
+		public icon this[ string name ] {
+			get {
+				if(IndexOf(name) != -1)
+				{
+					return( (icon) List[IndexOf(name)] );
+				}
+				else
+				{
+					return null;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Ids are unique here: an icon whose id is already present replaces that entry in place
+		/// and its index is returned, so Count stays the same.
+		/// </summary>
+		public int Add( icon value )
+		{
+			bool bFound = true;
+			int count = 0;
+			foreach(icon ban in this)
+			{
+				if(ban.id==value.id)
+				{
+					bFound=false;
+					break;
+				}
+                count++;
+			}
+			
+			if(bFound)
+			{
+				return( List.Add( value ) );
+			}
+			else
+			{
+				this[count] = value;
+				return count;
+			}
+		}
+
+		public int IndexOf( icon value ) {
+			return( List.IndexOf( value ) );
+		}
+
+		public int IndexOf( string value )
+		{
+			foreach(icon ban in List)
+			{
+			}
+			return -1;
+		}
+
+
+		public void Insert( int index, icon value ) {
+			List.Insert( index, value );
+		}
+		
+		public void Remove( icon value ) {
+			List.Remove( value );
+		}
+		
+		public bool Contains( icon value ) {
+			return( List.Contains( value ) );
+		}
+		
+		protected override void OnInsert( Int32 index, Object value ) {
+		}
+		
+		protected override void OnRemove( Int32 index, Object value ) {
+		}
+		
+		protected override void OnSet( Int32 index, Object oldValue, Object newValue ) {
+			
+		}
+		
+		/// <summary>
+		/// Leaving this empty drops the base null check, so null icons can be stored.
+		/// </summary>
+		protected override void OnValidate( Object value )
+		{
+		}		
+	}
+}
