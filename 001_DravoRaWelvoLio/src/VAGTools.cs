@@ -214,16 +214,16 @@ namespace DravoRa.WelvoLio
 		public void WavToVag(string file, string CurrentThemeDir, string InstallLocation)
 		{
 			WriteMfAudio(InstallLocation);
-			// No separator is added, so CurrentThemeDir must end in a backslash: "C:\in\a.wav"
+			// No separator is added, so CurrentThemeDir must end in a separator: "C:\in\a.wav"
 			// with "D:\t\" gives "D:\t\a.vag". Replace is case-sensitive.
-			string targetfile = CurrentThemeDir + file.Substring(file.LastIndexOf("\\")+1).Replace(".wav", ".vag");
+			string targetfile = CurrentThemeDir + Path.GetFileName(file).Replace(".wav", ".vag");
 			
 			System.Diagnostics.Process P = new System.Diagnostics.Process();
 			P.EnableRaisingEvents = false;
 			P.StartInfo.WorkingDirectory = InstallLocation;
 			// Paths are quoted so names with spaces arrive as single arguments.
 			P.StartInfo.Arguments = "/OTVAGC \"" + file + "\" \"" + targetfile + "\"" ;
-			P.StartInfo.FileName = InstallLocation + @"\MFAudio.exe" ;
+			P.StartInfo.FileName = Path.Combine(InstallLocation, "MFAudio.exe");
 			P.StartInfo.CreateNoWindow = true;
 			P.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
 			P.StartInfo.UseShellExecute = false;
@@ -245,7 +245,7 @@ namespace DravoRa.WelvoLio
 		{
 			BinaryReader reader = new BinaryReader(stream);
 			// FileMode.Create overwrites any existing copy.
-			FileStream output = new FileStream(folder + "\\" + file, FileMode.Create);
+			FileStream output = new FileStream(Path.Combine(folder, file), FileMode.Create);
 			byte[] buffer = new byte[stream.Length];
 			stream.Read(buffer, 0, buffer.Length);
 			output.Write(buffer, 0, buffer.Length);

@@ -55,15 +55,15 @@ namespace DravoRa.P3TDecomp
             // missing temp.p3t and is expected to fail.
             if (File.Exists(file))
             {
-                File.Copy(file, workDir + "\\temp.p3t");
+                File.Copy(file, Path.Combine(workDir, "temp.p3t"));
             }
 
 
             Process proc = new Process();
             proc.StartInfo.UseShellExecute = false;
             proc.StartInfo.WorkingDirectory = workDir;
-            // Quoted because the temporary path may contain spaces.
-            proc.StartInfo.FileName = "\"" + workDir   +"\\p3textractor.exe\"";
+            // Not quoted: with UseShellExecute off the whole string is the file name, spaces and all.
+            proc.StartInfo.FileName = Path.Combine(workDir, "p3textractor.exe");
             
             proc.StartInfo.Arguments = "temp.p3t";
             proc.StartInfo.CreateNoWindow = true;
@@ -81,14 +81,14 @@ namespace DravoRa.P3TDecomp
         private string CreateTempFolder()
         {
             // Tick count makes the folder name unique per call, e.g. XMS638000000000000000.
-            string folder=Path.GetTempPath()+"\\XMS" + DateTime.Now.Ticks.ToString();
+            string folder=Path.Combine(Path.GetTempPath(), "XMS" + DateTime.Now.Ticks.ToString());
             Directory.CreateDirectory(folder);
             return folder;
         }
         private void WriteFiles(string folder, string file, Stream stream)
         {
             BinaryReader reader = new BinaryReader(stream);
-            FileStream fs = new FileStream(folder + "\\" + file, FileMode.Create);
+            FileStream fs = new FileStream(Path.Combine(folder, file), FileMode.Create);
             // Reads the whole resource in one buffer, so stream.Length must be available.
             byte[] buffer = new byte[stream.Length];
             stream.Read(buffer, 0, buffer.Length);

@@ -14,7 +14,7 @@ namespace DravoRa.P3TTools
 			string tempdir = Helpers.CreateTempFolder();
 			// The extractor is expected to create this folder. Its presence is the only sign of
 			// progress checked while waiting.
-			string tempdir_2 = tempdir + "\\extracted.temp.p3t";
+			string tempdir_2 = Path.Combine(tempdir, "extracted.temp.p3t");
 
 			Helpers.WriteCompilerFiles(tempdir, false);
 			int i = 1;
@@ -22,15 +22,14 @@ namespace DravoRa.P3TTools
 			// The theme is copied under a fixed name because the extractor is started with the
 			// relative argument "temp.p3t" from the temp folder.
 			if (File.Exists(file))
-				File.Copy(file, tempdir + "\\temp.p3t");
+				File.Copy(file, Path.Combine(tempdir, "temp.p3t"));
 
 			Process myProcess = new Process();
 			myProcess.EnableRaisingEvents = false;
 			myProcess.StartInfo.WorkingDirectory = tempdir;
 			myProcess.StartInfo.Arguments = "temp.p3t";
-			// The path is quoted so a temp path containing spaces reaches the process as a single
-			// file name.
-			myProcess.StartInfo.FileName = "\"" + tempdir + "\\p3textractor.exe\"";
+			// Not quoted: with UseShellExecute off the whole string is the file name, spaces and all.
+			myProcess.StartInfo.FileName = Path.Combine(tempdir, "p3textractor.exe");
 			myProcess.StartInfo.CreateNoWindow = true;
 			myProcess.StartInfo.UseShellExecute = false;
 			myProcess.Start();
@@ -89,7 +88,7 @@ namespace DravoRa.P3TTools
 			    Process myProcess = new Process();
 			    myProcess.EnableRaisingEvents = true;
 			    myProcess.StartInfo.WorkingDirectory = tempdir;
-			    myProcess.StartInfo.FileName = "p3tcompiler.new.exe";
+			    myProcess.StartInfo.FileName = Path.Combine(tempdir, "p3tcompiler.new.exe");
 			    myProcess.StartInfo.Arguments = args;
 			    myProcess.Start();
 			    myProcess.WaitForExit();
@@ -184,14 +183,14 @@ namespace DravoRa.P3TTools
 				WriteFiles(directory, "p3textractor.exe", p3textractor);
 
 				// And the GiMConv ones to it's sub-directory
-				WriteFiles(directory + "\\GimConv", "GimConv.cfg", GimConv_cfg);
-				WriteFiles(directory + "\\GimConv", "GimConv.exe", GimConv_exe);
-				WriteFiles(directory + "\\GimConv", "GxoTool.dll", GxoTool);
-				WriteFiles(directory + "\\GimConv\\lib", "ExtendEdge.dll", ExtEdge);
-				WriteFiles(directory + "\\GimConv\\lib", "GimFormat.dll", GimFormat);
-				WriteFiles(directory + "\\GimConv\\lib", "GimProc.dll", GimProc);
-				WriteFiles(directory + "\\GimConv\\lib", "ImpExpPNG.dll", ImpExpPNG);
-				WriteFiles(directory + "\\GimConv\\lib", "ImportDDS.dll", ImportDDS);
+				WriteFiles(Path.Combine(directory, "GimConv"), "GimConv.cfg", GimConv_cfg);
+				WriteFiles(Path.Combine(directory, "GimConv"), "GimConv.exe", GimConv_exe);
+				WriteFiles(Path.Combine(directory, "GimConv"), "GxoTool.dll", GxoTool);
+				WriteFiles(Path.Combine(directory, "GimConv", "lib"), "ExtendEdge.dll", ExtEdge);
+				WriteFiles(Path.Combine(directory, "GimConv", "lib"), "GimFormat.dll", GimFormat);
+				WriteFiles(Path.Combine(directory, "GimConv", "lib"), "GimProc.dll", GimProc);
+				WriteFiles(Path.Combine(directory, "GimConv", "lib"), "ImpExpPNG.dll", ImpExpPNG);
+				WriteFiles(Path.Combine(directory, "GimConv", "lib"), "ImportDDS.dll", ImportDDS);
 			}
 			catch (Exception)
             {
@@ -207,10 +206,9 @@ namespace DravoRa.P3TTools
             string TempDir = Path.GetTempPath() + "XMS" + DateTime.Now.Ticks.ToString();
             //Create the folder and its GimConv sub-folders
             Directory.CreateDirectory(TempDir);
-            Directory.CreateDirectory(TempDir + "\\GimConv");
-            // Windows paths are case-insensitive, so this is the same GimConv\lib folder the
-            // writer uses. Creating it also creates any missing parent.
-            Directory.CreateDirectory(TempDir + "\\Gimconv\\Lib");
+            Directory.CreateDirectory(Path.Combine(TempDir, "GimConv"));
+            // The same GimConv/lib folder the writer uses. Creating it also creates any missing parent.
+            Directory.CreateDirectory(Path.Combine(TempDir, "GimConv", "lib"));
 
             return TempDir;
         }
@@ -220,7 +218,7 @@ namespace DravoRa.P3TTools
         internal static void WriteFiles(string folder, string file, Stream stream)
         {
 			BinaryReader reader = new BinaryReader(stream);
-			FileStream output = new FileStream(folder + "\\" + file, FileMode.Create);
+			FileStream output = new FileStream(Path.Combine(folder, file), FileMode.Create);
 			// The whole resource is read into one buffer sized to the stream length.
 			// FileMode.Create overwrites any existing file with the same name.
 			byte[] Data = new byte[stream.Length];
