@@ -42,10 +42,19 @@ namespace DravoRa.ThemeTool {
 			return( List.IndexOf( value ) );
 		}
 
+		/// <summary>
+		/// Matches on id; null entries are skipped.
+		/// </summary>
 		public int IndexOf( string value )
 		{
+			int count = 0;
 			foreach(se ban in List)
 			{
+				if(ban != null && ban.id==value)
+				{
+					return count;
+				}
+                count++;
 			}
 			return -1;
 		}
