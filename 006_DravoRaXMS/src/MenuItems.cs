@@ -3,8 +3,8 @@ using System;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 
-using ThemeData;
-using P3TDecomp;
+using DravoRa.ThemeTool;
+using DravoRa.P3TDecomp;
 
 namespace DravoRa.XMS
 {
@@ -146,7 +146,10 @@ namespace DravoRa.XMS
         public MenuItem SelectedMainMenuItem()
         {
             MenuItem SelectedMenuItem = new MenuItem();
-
+            foreach (MenuItem MI in this)
+            {
+                if (MI.Location == m_ActivePositionMain) SelectedMenuItem = MI;
+            }
 
             return SelectedMenuItem;
         }
