@@ -512,7 +512,7 @@ namespace PS3ThemeManager
 		void GeneratePreview()
 		{
 			GenPreview preview = new GenPreview();
-			preview.ShowIt(CurrentThemeDir, CurrentTheme, TopImage.BackColor);
+			preview.ShowIt(CurrentThemeDir, XMLtool.GetThemeManager(CurrentTheme));
 			CurrentTheme.ThemeInfo[0].PreviewImage = "preview.png";
 			if (!String.IsNullOrEmpty(CurrentTheme.ThemeInfo[0].PreviewImage))
 			{

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
+using Pointers = DravoRa.ThemeTool.Pointers;
 
   public partial class Form1 : Form
   {

@@ -1,5 +1,7 @@
 namespace PS3ThemeManager {
     using global::PS3ThemeManager.XMB;
+    using global::PS3ThemeManager.Legacy;
+    using Pointers = DravoRa.ThemeTool.Pointers;
     using System;
     using System.Collections;
     using System.Diagnostics;

@@ -1684,7 +1684,7 @@ namespace PS3ThemeManager
 
         private void LoadThemeDefinition()
         {
-            string file = InstallLocation + "\\IconDefinition.xml";
+            string file = Path.Combine(InstallLocation, "IconDefinition.xml");
             if (!File.Exists(file))
             {
                 this.CreateDefaultIconDefinition();
@@ -1716,9 +1716,9 @@ namespace PS3ThemeManager
                 // The backup written by CreateDefBackup after each build takes priority over the
                 // embedded default. File.Copy does not overwrite, which is fine because this only
                 // runs when IconDefinition.xml is missing.
-                if (File.Exists(InstallLocation + "\\IconDefinition.bak"))
+                if (File.Exists(Path.Combine(InstallLocation, "IconDefinition.bak")))
                 {
-                    File.Copy(InstallLocation + "\\IconDefinition.bak", InstallLocation + "\\IconDefinition.xml");
+                    File.Copy(Path.Combine(InstallLocation, "IconDefinition.bak"), Path.Combine(InstallLocation, "IconDefinition.xml"));
                 }
                 else
                 {
@@ -1733,7 +1733,7 @@ namespace PS3ThemeManager
                     // catch.
                     Stream strm = asm.GetManifestResourceStream("PS3ThemeManager.Resources.IconDefinition.xml");
                     BinaryReader br = new BinaryReader(strm);
-                    FileStream fs = new FileStream(InstallLocation + "\\IconDefinition.xml", FileMode.Create, FileAccess.Write);
+                    FileStream fs = new FileStream(Path.Combine(InstallLocation, "IconDefinition.xml"), FileMode.Create, FileAccess.Write);
                     // The whole embedded resource is read into one buffer of the stream's length
                     // and written out in one call.
                     byte[] b = new byte[strm.Length];
@@ -1768,8 +1768,8 @@ namespace PS3ThemeManager
                 PointerChanging = true;
                 // Install files live under Program Files, while themes live under the user's
                 // Documents folder ("Personal").
-                this.InstallLocation = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) + "\\PS3 Theme Builder";
-                this.ThemeDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\My Playstation Themes";
+                this.InstallLocation = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles), "PS3 Theme Builder");
+                this.ThemeDirectory = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "My Playstation Themes");
                 this.ErrorLogPath = this.InstallLocation + "\\ErrorLogs";
                 this.IconDefinitions = new PS3Icons();
             }
@@ -1788,10 +1788,10 @@ namespace PS3ThemeManager
                 // hidden.
                 if (!Directory.Exists(ThemeDirectory))
                 {
-                    Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes");
-                    DirectoryInfo di = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes");
+                    Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes"));
+                    DirectoryInfo di = new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes"));
                     di.Attributes |= FileAttributes.System;
-                    string deskIni = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes\\Desktop.ini";
+                    string deskIni = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes", "Desktop.ini");
                     using (StreamWriter sw = new StreamWriter(deskIni))
                     {
                         sw.WriteLine("[.ShellClassInfo]");

@@ -401,7 +401,7 @@ namespace PS3ThemeManager
             NewChat = tmpNewChat;
             var tmpChatRoom = new MenuItem { Index = 4, MenuIcon = Global.GetImage(themedir + myTheme.ChatroomIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuChatRoom") };
             ChatRoom = tmpChatRoom;
-            var tmpMailBox = new MenuItem { Index = 5, MenuIcon = Global.GetImage(themedir + myTheme.MailboxIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuMailbox") };
+            var tmpMailBox = new MenuItem { Index = 5, MenuIcon = Global.GetImage(themedir + myTheme.MailboxIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuMailBox") };
             MailBox = tmpMailBox;
             var tmpMailBoxSent = new MenuItem { Index = 6, MenuIcon = Global.GetImage(themedir + myTheme.MailboxSentIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuSent") };
             MailBoxSent = tmpMailBoxSent;

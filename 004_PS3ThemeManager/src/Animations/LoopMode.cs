@@ -1,0 +1,12 @@
+namespace PS3ThemeManager.Animations
+{
+    /// <summary>
+    /// What a ControlBoundsAnimator does on reaching its EndBounds: None stops there, Repeat
+    /// jumps back to StartBounds and runs again until Stop is called.
+    /// </summary>
+    public enum LoopMode
+    {
+        None,
+        Repeat
+    }
+}
