@@ -44,9 +44,8 @@ namespace PS3ThemeManager
         /// </summary>
         public static string GetFileName(string file)
         {
-            // With no backslash, LastIndexOf gives -1 and the whole string is returned; forward
-            // slashes are not treated as separators.
-            return file.Substring(file.LastIndexOf("\\") + 1);
+            // The text after the last separator of this system; with none, the whole string.
+            return Path.GetFileName(file);
         }
 
         /// <summary>
@@ -54,7 +53,7 @@ namespace PS3ThemeManager
         /// </summary>
         public static void CopyFileToThemeDir(string file)
         {
-            // Plain concatenation, so CurrentThemeDirectory must already end with a backslash, or
+            // Plain concatenation, so CurrentThemeDirectory must already end with a separator, or
             // the copy lands beside the folder under a joined name.
             string DestFilename = m_CurrentThemeDirectory + GetFileName(file);
             try

@@ -183,7 +183,7 @@ namespace PS3ThemeManager
         private bool PointerChanging;
         private string WorkingDir;
         /// <summary>
-        /// Always ends with a backslash once a theme is open.
+        /// Always ends with a path separator once a theme is open.
         /// </summary>
         private string CurrentThemeDir;
         private string CurrentXMLFile;
@@ -448,15 +448,18 @@ namespace PS3ThemeManager
             // 
             // defaultLayoutToolStripMenuItem
             // 
+            this.defaultLayoutToolStripMenuItem.Enabled = false;
             this.defaultLayoutToolStripMenuItem.Name = "defaultLayoutToolStripMenuItem";
             this.defaultLayoutToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
             this.defaultLayoutToolStripMenuItem.Text = "Default Layout";
+            this.defaultLayoutToolStripMenuItem.Click += new System.EventHandler(this.defaultLayoutToolStripMenuItem_Click);
             // 
             // wYSIWYGToolStripMenuItem
             // 
             this.wYSIWYGToolStripMenuItem.Name = "wYSIWYGToolStripMenuItem";
             this.wYSIWYGToolStripMenuItem.Size = new System.Drawing.Size(151, 22);
             this.wYSIWYGToolStripMenuItem.Text = "WYSIWYG";
+            this.wYSIWYGToolStripMenuItem.Click += new System.EventHandler(this.wYSIWYGToolStripMenuItem_Click);
             // 
             // wizardToolStripMenuItem
             // 
@@ -1613,6 +1616,7 @@ namespace PS3ThemeManager
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.MainMenuStrip = this.MenuStrip;
             this.MaximizeBox = false;
             this.Name = "PS3ThemeBuilder";
@@ -1658,7 +1662,7 @@ namespace PS3ThemeManager
             {
                 this.ValidateOrCreateThemeDirectory();
                 this.TopLevel = true;
-                this.WorkingDir = this.InstallLocation + "\\";
+                this.WorkingDir = this.InstallLocation + Path.DirectorySeparatorChar;
                 // All three tabs stay disabled until a theme is created or opened. EnableUI turns
                 // them back on.
                 this.tabControl1.TabPages[0].Enabled = false;
@@ -1754,11 +1758,12 @@ namespace PS3ThemeManager
         /// </summary>
         private void InitMemberVariables()
         {
-            this.ErrorLogPath = this.InstallLocation + "\\ErrorLogs";
+            this.ErrorLogPath = this.InstallLocation + Path.DirectorySeparatorChar + "ErrorLogs";
             try
             {
                 this.PointerInit = true;
                 this.themeManager = new ThemeManager();
+                Helpers.themeManager = this.themeManager;
                 this.Decomp = new Decompiler();
                 this.Compile = new Compiler();
                 // 262144 bytes is 256 * 1024. This is the sound effect budget, and it matches
@@ -1769,8 +1774,9 @@ namespace PS3ThemeManager
                 // Install files live under Program Files, while themes live under the user's
                 // Documents folder ("Personal").
                 this.InstallLocation = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles), "PS3 Theme Builder");
+                Helpers.InstallLocation = this.InstallLocation;
                 this.ThemeDirectory = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "My Playstation Themes");
-                this.ErrorLogPath = this.InstallLocation + "\\ErrorLogs";
+                this.ErrorLogPath = this.InstallLocation + Path.DirectorySeparatorChar + "ErrorLogs";
                 this.IconDefinitions = new PS3Icons();
             }
             catch (System.Exception ex)
@@ -1983,7 +1989,7 @@ namespace PS3ThemeManager
             }
             else
             {
-                this.openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes\\";
+                this.openFileDialog.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes") + Path.DirectorySeparatorChar;
             }
 
             if (this.openFileDialog.ShowDialog() == DialogResult.OK)
@@ -2000,7 +2006,7 @@ namespace PS3ThemeManager
             {
                 // The target folder is the themes folder plus the package name without ".p3t". For
                 // example, "C:\d\Foo.p3t" gives "...\My Playstation Themes\Foo".
-                string validatedDirectory = this.ThemeDirectory + "\\" + PS3ThemeBuilder.GetFileName(filename).Replace(".p3t", string.Empty);
+                string validatedDirectory = Path.Combine(this.ThemeDirectory, PS3ThemeBuilder.GetFileName(filename).Replace(".p3t", string.Empty));
 
                 // Check  to see if the theme to be extracted is already there and over write it. 
                 if (Directory.Exists(validatedDirectory))
@@ -2028,9 +2034,10 @@ namespace PS3ThemeManager
                 return;
             }
 
-            // CurrentThemeDir keeps a trailing backslash because every relative file name in the
+            // CurrentThemeDir keeps a trailing separator because every relative file name in the
             // theme is appended to it directly. For example, "C:\T\Foo\Foo.xml" gives "C:\T\Foo\".
-            this.CurrentThemeDir = filename.Substring(0, filename.LastIndexOf("\\")) + "\\";
+            this.CurrentThemeDir = filename.Substring(0, filename.LastIndexOf(Path.DirectorySeparatorChar)) + Path.DirectorySeparatorChar;
+            Helpers.CurrentThemeDirectory = this.CurrentThemeDir;
             this.themeManager.LoadTheme(filename);
             // Text fields and pictures are cleared first because ThemeInfoToUI only assigns
             // pictures whose paths are non-empty. Without this, images from the previous theme
@@ -2153,6 +2160,7 @@ namespace PS3ThemeManager
             this.buttonSaveTheme.Enabled = true;
             this.buttonGenerateTheme.Enabled = true;
             this.saveToolStripMenuItem.Enabled = true;
+            this.defaultLayoutToolStripMenuItem.Enabled = true;
 
             this.groupBox2.Enabled = true;
 
@@ -2184,8 +2192,9 @@ namespace PS3ThemeManager
             this.EnableUI();
             // A new theme always lives at Documents\My Playstation Themes\<name>\<name>.xml. For
             // example, "Foo" gives "...\Foo\Foo.xml".
-            this.CurrentXMLFile = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes\\" + result + "\\" + result + ".xml";
-            this.CurrentThemeDir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes\\" + result + "\\";
+            this.CurrentXMLFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes", result, result + ".xml");
+            this.CurrentThemeDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes", result) + Path.DirectorySeparatorChar;
+            Helpers.CurrentThemeDirectory = this.CurrentThemeDir;
             this.themeManager.LoadTheme(this.CurrentXMLFile);
             this.ThemeLoaded();
         }
@@ -2202,7 +2211,7 @@ namespace PS3ThemeManager
             this.Compile.CompileTheme(filename, this.WorkingDir);
             // The quotes are stripped to get the theme folder. Every .gim file in that folder is
             // deleted after compiling, including any placed there by hand.
-            this.CleanupFolder(filename.Substring(0, filename.LastIndexOf("\\")).Replace("\"", string.Empty));
+            this.CleanupFolder(filename.Substring(0, filename.LastIndexOf(Path.DirectorySeparatorChar)).Replace("\"", string.Empty));
         }
 
         private void CleanupFolder(string folder)
@@ -2550,7 +2559,7 @@ namespace PS3ThemeManager
         /// Index 0 (General), -1 and any unmapped value all return "default". ThemeLanguage values
         /// must equal the list positions 1..16.
         /// </summary>
-        private static string IndexToLanguage(int index)
+        internal static string IndexToLanguage(int index)
         {
             switch (index)
             {
@@ -2686,12 +2695,12 @@ namespace PS3ThemeManager
         }
 
         /// <summary>
-        /// Returns the text after the last backslash, for example "C:\a\b.png" gives "b.png". With
-        /// no backslash, LastIndexOf gives -1, so the whole string is returned.
+        /// Returns the text after the last separator, for example "/a/b.png" gives "b.png". With
+        /// no separator the whole string is returned.
         /// </summary>
         private static string GetFileName(string file)
         {
-            return file.Substring(file.LastIndexOf("\\") + 1);
+            return Path.GetFileName(file);
         }
 
         /// <summary>
@@ -3024,12 +3033,12 @@ namespace PS3ThemeManager
             {
                 if (!string.IsNullOrEmpty(this.themeManager.myTheme.BgImageTable.BgImage[set].hd))
                 {
-                    this.pic_HDBackground.Image = Global.GetImage(this.CurrentThemeDir + "\\" + this.themeManager.myTheme.BgImageTable.BgImage[set].hd);
+                    this.pic_HDBackground.Image = Global.GetImage(Path.Combine(this.CurrentThemeDir, this.themeManager.myTheme.BgImageTable.BgImage[set].hd));
                 }
 
                 if (!string.IsNullOrEmpty(this.themeManager.myTheme.BgImageTable.BgImage[set].sd))
                 {
-                    this.pic_SDBackground.Image = Global.GetImage(this.CurrentThemeDir + "\\" + this.themeManager.myTheme.BgImageTable.BgImage[set].sd);
+                    this.pic_SDBackground.Image = Global.GetImage(Path.Combine(this.CurrentThemeDir, this.themeManager.myTheme.BgImageTable.BgImage[set].sd));
                 }
             }
         }
@@ -3226,18 +3235,18 @@ namespace PS3ThemeManager
 
         /// <summary>
         /// Turns a package path into the theme folder and XML name. For "C:\d\Foo.p3t", tindex
-        /// points at the last backslash and tlindex at the dot, so copyTo is the themes folder plus
-        /// "\Foo" (the leading backslash is kept and the dot is dropped). actualFile is "Foo." with
+        /// points at the last separator and tlindex at the dot, so copyTo is the themes folder plus
+        /// "\Foo" (the leading separator is kept and the dot is dropped). actualFile is "Foo." with
         /// the dot kept, so the method returns "...\Foo\Foo.xml". The name must contain a dot after
-        /// its last backslash, because Substring is called before the try block. Callers only pass
+        /// its last separator, because Substring is called before the try block. Callers only pass
         /// .p3t names.
         /// </summary>
         private static string ExtractIt(string file, string Directory)
         {
-            int tindex = file.LastIndexOf("\\");
+            int tindex = file.LastIndexOf(Path.DirectorySeparatorChar);
             int tlindex = file.LastIndexOf(".");
-            string copyFrom = Directory + "\\extracted.temp.p3t\\";
-            string copyTo = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\My Playstation Themes" + file.Substring(tindex, tlindex - tindex);
+            string copyFrom = Path.Combine(Directory, "extracted.temp.p3t") + Path.DirectorySeparatorChar;
+            string copyTo = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes") + file.Substring(tindex, tlindex - tindex);
             string actualFile = file.Substring(tindex + 1, tlindex - tindex);
 
             // Uncompressed Theme Directory 
@@ -3248,8 +3257,8 @@ namespace PS3ThemeManager
                 // renamed to the theme's own name, and the temp folder is removed. Any failure
                 // returns null, and a partial copy may already exist in copyTo.
                 xDirectory.Copy(copyFrom, copyTo);
-                File.Copy(copyTo + "\\temp.p3t.xml", copyTo + "\\" + actualFile + "xml", true);
-                File.Delete(copyTo + "\\temp.p3t.xml");
+                File.Copy(Path.Combine(copyTo, "temp.p3t.xml"), Path.Combine(copyTo, actualFile + "xml"), true);
+                File.Delete(Path.Combine(copyTo, "temp.p3t.xml"));
                 System.IO.Directory.Delete(copyFrom, true);
 
                 // File copied, remove temp files
@@ -3259,7 +3268,7 @@ namespace PS3ThemeManager
                 return null;
             }
 
-            return copyTo + "\\" + actualFile + "xml";
+            return Path.Combine(copyTo, actualFile + "xml");
         }
 
         private void Color01_Click(object sender, EventArgs e)
@@ -3342,9 +3351,9 @@ namespace PS3ThemeManager
         /// </summary>
         private void CreateDefBackup()
         {
-            if (File.Exists(this.InstallLocation + "\\IconDefinition.xml"))
+            if (File.Exists(Path.Combine(this.InstallLocation, "IconDefinition.xml")))
             {
-                File.Copy(this.InstallLocation + "\\IconDefinition.xml", this.InstallLocation + "\\IconDefinition.bak", true);
+                File.Copy(Path.Combine(this.InstallLocation, "IconDefinition.xml"), Path.Combine(this.InstallLocation, "IconDefinition.bak"), true);
             }
         }
 
@@ -3658,6 +3667,26 @@ namespace PS3ThemeManager
             this.themeManager.SetIconPath(id, null);
         }
 
+        /// <summary>
+        /// Shows the default layout in a window of its own over the open theme, with the icon
+        /// definitions loaded here; its controls work on the theme through Helpers.
+        /// </summary>
+        private void defaultLayoutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var view = new FormStyles.DefaultThemeView(this.IconDefinitions);
+            var frm = new Form();
+            frm.Text = this.defaultLayoutToolStripMenuItem.Text;
+            frm.ClientSize = view.Size;
+            frm.Controls.Add(view);
+            frm.ShowDialog();
+        }
+
+        private void wYSIWYGToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var wysiwyg = new WYSIWYG();
+            wysiwyg.ShowDialog();
+        }
+
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
             
@@ -3686,7 +3715,7 @@ namespace PS3ThemeManager
             this.SaveXML();
             try
             {
-                string simulatorDir = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + "\\Xross Media Simulator\\";
+                string simulatorDir = Path.GetFullPath(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles), "Xross Media Simulator")) + Path.DirectorySeparatorChar;
                 string filename = this.CurrentXMLFile.Replace(this.CurrentXMLFile, "\"" + this.CurrentXMLFile + "\"");
                 if (!File.Exists(simulatorDir + "XrossMediaSimulator.exe"))
                 {
@@ -3698,7 +3727,7 @@ namespace PS3ThemeManager
                 pr.EnableRaisingEvents = false;
                 pr.StartInfo.WorkingDirectory = simulatorDir;
                 pr.StartInfo.Arguments = filename;
-                pr.StartInfo.FileName = "XrossMediaSimulator.exe";
+                pr.StartInfo.FileName = simulatorDir + "XrossMediaSimulator.exe";
                 pr.Start();
                 pr.WaitForExit();
                 if (pr.ExitCode != 0)
@@ -3829,13 +3858,14 @@ namespace PS3ThemeManager
 
             string tvagfile = PS3ThemeBuilder.GetFileName(this.openFileDialog.FileName);
 
-            // A WAV file is converted into the theme folder as VAG under the lowercased name. For
-            // example, "Beep.WAV" is stored as "beep.vag". A VAG file is copied unchanged.
+            // A WAV file is converted into the theme folder as VAG under the name WavToVag gives it,
+            // which keeps the case (file names may tell case apart): "Beep.wav" is stored as
+            // "Beep.vag". A VAG file is copied unchanged.
             if (this.openFileDialog.FileName.ToLower().EndsWith(".wav"))
             {
                 this.TopLevel = true;
-                this.VagTools.WavToVag(this.openFileDialog.FileName, this.CurrentThemeDir, this.InstallLocation);
-                tvagfile = tvagfile.ToLower().Replace(".wav", ".vag");
+                this.VagTools.WavToVag(this.openFileDialog.FileName, this.CurrentThemeDir, Path.GetFullPath(this.InstallLocation));
+                tvagfile = tvagfile.Replace(".wav", ".vag");
             }
             else
             {
@@ -3940,7 +3970,7 @@ namespace PS3ThemeManager
                     Process pr = new Process();
                     pr.EnableRaisingEvents = true;
                     pr.StartInfo.WorkingDirectory = this.InstallLocation;
-                    pr.StartInfo.FileName = this.InstallLocation + "\\IconManager.exe";
+                    pr.StartInfo.FileName = Path.GetFullPath(Path.Combine(this.InstallLocation, "IconManager.exe"));
                     pr.Start();
                     this.Visible = false;
                     pr.WaitForExit();

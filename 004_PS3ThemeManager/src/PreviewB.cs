@@ -205,6 +205,16 @@ namespace PS3ThemeManager
                 // area, 986x584, so the large preview has those pixel dimensions.
                 Bitmap bitmap = new System.Drawing.Bitmap(this.Width, this.Height);
                 this.DrawToBitmap(bitmap, new System.Drawing.Rectangle(0, 0, this.Width, this.Height));
+                // Mono's DrawToBitmap paints the form alone, not its children, so the visible icons
+                // are drawn over it here, bottom of the z-order first, stretched as the boxes show them.
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    for (int i = this.Controls.Count - 1; i >= 0; i--)
+                    {
+                        PictureBox box = this.Controls[i] as PictureBox;
+                        if (box != null && box.Visible && box.Image != null) { g.DrawImage(box.Image, box.Bounds); }
+                    }
+                }
                 bitmap.Save(this.SaveDirectory + "preview_large.png", System.Drawing.Imaging.ImageFormat.Png);
                 // 480x270 is 16:9, but the capture is 986x584 (about 1.69:1 against 1.78:1), so
                 // the small preview is stretched slightly wider, not cropped.

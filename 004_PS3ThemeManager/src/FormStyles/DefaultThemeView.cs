@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using DravoRa.ThemeTool;
 using PS3ThemeManager.FormStyles.DefaultComponents;
 
 namespace PS3ThemeManager.FormStyles
@@ -16,6 +17,16 @@ namespace PS3ThemeManager.FormStyles
         public DefaultThemeView()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Over the open theme: the icons tab lists the editor's icon definitions and the sound
+        /// effects are opened to the theme.
+        /// </summary>
+        public DefaultThemeView(PS3Icons iconDefinitions) : this()
+        {
+            icons1.SetIconDefinitions(iconDefinitions);
+            colorsAndFont1.EnableSounds();
         }
     }
 }

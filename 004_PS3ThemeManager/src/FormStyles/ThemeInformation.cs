@@ -91,7 +91,7 @@ namespace PS3ThemeManager.FormStyles
 
                 Helpers.CopyFileToThemeDir(imageLocation);
 
-                string lang = comboBox_Language.SelectedText;
+                string lang = PS3ThemeBuilder.IndexToLanguage(comboBox_Language.SelectedIndex);
                 // Any value other than "default" must already be a key in LocalizedInfo.
                 if (lang == "default")
                     Helpers.themeManager.myTheme.InfoTable.Info.icon = Helpers.GetFileName(imageLocation);
@@ -113,7 +113,7 @@ namespace PS3ThemeManager.FormStyles
                 pic_IconCreator.Image = Global.GetImage(imageLocation);
 
                 Helpers.CopyFileToThemeDir(imageLocation);
-                string lang = comboBox_Language.SelectedText;
+                string lang = PS3ThemeBuilder.IndexToLanguage(comboBox_Language.SelectedIndex);
                 if (lang == "default")
                     Helpers.themeManager.myTheme.InfoTable.Info.authoricon = Helpers.GetFileName(imageLocation);
                 else

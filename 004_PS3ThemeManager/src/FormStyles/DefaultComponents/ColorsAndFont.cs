@@ -16,6 +16,17 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
 
         }
 
+        /// <summary>
+        /// Opens the sound effects to the open theme, as the editor's EnableUI does, and shows
+        /// its remaining bytes.
+        /// </summary>
+        internal void EnableSounds()
+        {
+            groupBox3.Enabled = true;
+            lb_sounds.SelectedIndex = 0;
+            GetRemainingSEBytes();
+        }
+
         internal void SetSound(int item)
         {
             openFileDialog.Filter = "Audio Files (Wav or Vag)|*.wav;*.vag|VAG Files|*.vag|WAV Files|*.wav";
@@ -26,10 +37,10 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
 
             if (openFileDialog.FileName.ToLower().EndsWith(".wav"))
             {
-                Helpers.VagTools.WavToVag(openFileDialog.FileName, Helpers.CurrentThemeDirectory, Helpers.InstallLocation);
+                Helpers.VagTools.WavToVag(openFileDialog.FileName, Helpers.CurrentThemeDirectory, Path.GetFullPath(Helpers.InstallLocation));
                 // WavToVag writes a .vag into the theme directory, so the table must record the
-                // .vag name. That name is stored in lower case.
-                strfileName = strfileName.ToLower().Replace(".wav", ".vag");
+                // .vag name, in the case WavToVag keeps.
+                strfileName = strfileName.Replace(".wav", ".vag");
             }
             else
             {

@@ -17,6 +17,21 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Takes the definitions the editor loaded and lists the top level icons, as the editor's
+        /// PopulateMainMenuListBox does.
+        /// </summary>
+        internal void SetIconDefinitions(PS3Icons definitions)
+        {
+            IconDefinitions = definitions;
+            lbox_MainIcons.Items.Clear();
+            lbox_ChildIcons.Items.Clear();
+            foreach (IconDefinition IconDef in IconDefinitions.MainIcon)
+            {
+                lbox_MainIcons.Items.Add(IconDef.IconName);
+            }
+        }
+
         #region delete and add icons
 
         /// <summary>
