@@ -107,8 +107,10 @@ namespace PS3ThemeBuilder.Tests
 
 			// A language the theme does not hold is read-only and keeps nothing.
 			name.Text = "English name";
+			Field<ComboBox>(editor, "combo_Genre").Text = "Music";
 			languages.SelectedIndex = 2;
 			Assert.Equal("English name", Theme.myTheme.InfoTable.LocalizedInfo["en"].name);
+			Assert.Equal("Music", Theme.myTheme.InfoTable.LocalizedInfo["en"].genre);
 			Assert.False(Field<Button>(editor, "btn_ThemeIconBrowse").Enabled);
 			Assert.False(Theme.myTheme.InfoTable.LocalizedInfo.Exists("jp"));
 
@@ -171,11 +173,13 @@ namespace PS3ThemeBuilder.Tests
 			NumericUpDown x = Field<NumericUpDown>(editor, "PointerXnumericUpDown");
 			NumericUpDown y = Field<NumericUpDown>(editor, "PointerYnumericUpDown");
 
-			// The first change after a pointer is loaded is not written back; later ones are.
+			// Every change after a pointer is loaded is written; loading one writes nothing back.
 			x.Value = 5;
-			Assert.Empty(Theme.myTheme.PointerTable.Pointer);
+			Assert.Equal(new[] { 5, 0 }, Theme.myTheme.PointerTable.GetPointerOffsets(DravoRa.ThemeTool.Pointers.FingerPointer));
 			y.Value = 7;
 			Assert.Equal(new[] { 5, 7 }, Theme.myTheme.PointerTable.GetPointerOffsets(DravoRa.ThemeTool.Pointers.FingerPointer));
+			Field<ListBox>(editor, "PointersListbox").SelectedIndex = 2;
+			Assert.Single(Theme.myTheme.PointerTable.Pointer);
 
 			Theme.myTheme.PointerTable.SetPointerSource(DravoRa.ThemeTool.Pointers.FingerPointer, "finger.png");
 			Call(editor, "DeletePointerIcon", 1);

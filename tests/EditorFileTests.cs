@@ -76,10 +76,15 @@ namespace PS3ThemeBuilder.Tests
 		public void SaveThenOpenShowsTheSavedTheme()
 		{
 			string xml = NewTheme("Saved");
+			CheckedListBox languages = Field<CheckedListBox>("clbox_Language");
 			Field<TextBox>("txt_Themename").Text = "Saved Theme";
 			Field<TextBox>("txt_Author").Text = "Tester";
+			languages.SetItemChecked(1, true);
+			languages.SelectedIndex = 1;
+			Field<TextBox>("txt_Themename").Text = "English name";
 			Call("button3_Click", null, EventArgs.Empty);
 			Assert.Contains("name=\"Saved Theme\"", File.ReadAllText(xml));
+			Assert.Contains("name=\"English name\"", File.ReadAllText(xml));
 
 			// Open ends as LoadTheme does after its file dialog.
 			Call("CleanUpUI");
@@ -88,6 +93,13 @@ namespace PS3ThemeBuilder.Tests
 			Call("ThemeLoaded");
 			Assert.Equal("Saved Theme", Field<TextBox>("txt_Themename").Text);
 			Assert.Equal("Tester", Field<TextBox>("txt_Author").Text);
+			// The language selected before the load keeps its own text.
+			Assert.Equal("English name", Field<ThemeManager>("themeManager").myTheme.InfoTable.LocalizedInfo["en"].name);
+			Assert.True(languages.GetItemChecked(1));
+
+			// A theme without that language starts with it unticked.
+			NewTheme("Other");
+			Assert.False(languages.GetItemChecked(1));
 		}
 
 		[Fact]
@@ -103,11 +115,12 @@ namespace PS3ThemeBuilder.Tests
 			File.WriteAllText(Path.Combine(themeDir, "left.gim"), "converted image");
 			ThemeManager theme = Field<ThemeManager>("themeManager");
 			theme.SetIconPath(Icons.User, "user.png");
-			theme.myTheme.InfoTable.Info.name = "Built";
-			theme.myTheme.InfoTable.Info.author = "Tester";
-			theme.myTheme.InfoTable.Info.comment = "see www.ps3-themes.com";
+			Field<TextBox>("txt_Themename").Text = "Built";
+			Field<TextBox>("txt_Author").Text = "Tester";
+			Field<TextBox>("txt_Comment").Text = "see www.ps3-themes.com";
 
-			// ValidateTheme takes the names and rewrites the old site; then Save, compile, clean up.
+			// The typed text is taken without Save; ValidateTheme takes the names and rewrites the
+			// old site; then Save, compile, clean up.
 			Call("buttonGenerateTheme_Click", null, EventArgs.Empty);
 			string p3t = Path.Combine(themeDir, name + ".p3t");
 			Assert.True(File.Exists(p3t));
@@ -118,6 +131,7 @@ namespace PS3ThemeBuilder.Tests
 			// Open .p3t: unpacked by the extractor, then moved into the themes folder under its name.
 			string unpacked = Field<DravoRa.P3TTools.Decompiler>("Decomp").UnpackTheme(p3t);
 			string opened = (string)Call("ExtractIt", p3t, unpacked);
+			Assert.False(Directory.Exists(unpacked));
 			string themes = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes");
 			try
 			{
@@ -130,7 +144,6 @@ namespace PS3ThemeBuilder.Tests
 			}
 			finally
 			{
-				Directory.Delete(unpacked, true);
 				Directory.Delete(Path.Combine(themes, name), true);
 			}
 		}

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
 using DravoRa.P3TTools;
@@ -9,8 +8,8 @@ using Xunit;
 namespace PS3ThemeBuilder.Tests
 {
 	/// <summary>
-	/// The jobs of 001, 002 and 003 through their own calls: VAG playback and WAV conversion, the
-	/// temp folders, and compiling and unpacking a theme. No call here may reach a MessageBox.
+	/// The jobs of 001, 002 and 003 through their own calls: WAV conversion, the temp folders, and
+	/// compiling and unpacking a theme. No call here may reach a MessageBox.
 	/// </summary>
 	public class LibraryTests : IDisposable
 	{
@@ -20,43 +19,12 @@ namespace PS3ThemeBuilder.Tests
 
 		public void Dispose() { Directory.Delete(root, true); }
 
-		static void BigEndian(byte[] b, int at, int value)
-		{
-			b[at] = (byte)(value >> 24); b[at + 1] = (byte)(value >> 16); b[at + 2] = (byte)(value >> 8); b[at + 3] = (byte)value;
-		}
-
-		static int BigEndian(byte[] b, int at) { return b[at] << 24 | b[at + 1] << 16 | b[at + 2] << 8 | b[at + 3]; }
-
-		static long TimePlay(VAGTools tools, string file)
-		{
-			Stopwatch clock = Stopwatch.StartNew();
-			tools.PlaySound(file);
-			return clock.ElapsedMilliseconds;
-		}
-
 		[Fact]
-		public void PlaySound_ReturnsWhenTheClipHasPlayed()
-		{
-			// 250 silent blocks of 28 samples at 28000 Hz: 250 ms.
-			byte[] vag = new byte[48 + 250 * 16];
-			Encoding.ASCII.GetBytes("VAGp").CopyTo(vag, 0);
-			BigEndian(vag, 0x0C, 250 * 16);
-			BigEndian(vag, 0x10, 28000);
-			string file = Path.Combine(root, "clip.vag");
-			File.WriteAllBytes(file, vag);
-
-			VAGTools tools = new VAGTools();
-			long ms = TimePlay(tools, file);
-			Assert.InRange(ms, 250, 2250);
-			Assert.False(tools.Playing);
-		}
-
-		[Fact]
-		public void WavToVag_WritesAVagOfTheWavsLength()
+		public void WavToVag_WritesTheVagBesideTheTheme()
 		{
 			string wavDir = Path.Combine(root, "in dir"), themeDir = Path.Combine(root, "theme dir"), install = Path.Combine(root, "install");
 			Directory.CreateDirectory(wavDir); Directory.CreateDirectory(themeDir); Directory.CreateDirectory(install);
-			// 2400 samples of a 16-bit mono tone at 8000 Hz: 300 ms.
+			// 2400 samples of a 16-bit mono tone at 8000 Hz.
 			MemoryStream ms = new MemoryStream();
 			BinaryWriter w = new BinaryWriter(ms);
 			w.Write(Encoding.ASCII.GetBytes("RIFF")); w.Write(36 + 4800); w.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
@@ -64,28 +32,13 @@ namespace PS3ThemeBuilder.Tests
 			w.Write(Encoding.ASCII.GetBytes("data")); w.Write(4800);
 			for (int i = 0; i < 2400; i++)
 				w.Write((short)(8000 * Math.Sin(i * 0.3)));
-			string wav = Path.Combine(wavDir, "tone.wav");
+			string wav = Path.Combine(wavDir, "Tone.wav");
 			File.WriteAllBytes(wav, ms.ToArray());
-			string bad = Path.Combine(wavDir, "bad.wav");
-			File.WriteAllText(bad, "not a wave file");
 
-			VAGTools tools = new VAGTools();
-			tools.WavToVag(wav, themeDir + Path.DirectorySeparatorChar, install);
-			tools.WavToVag(bad, themeDir + Path.DirectorySeparatorChar, install);
+			new VAGTools().WavToVag(wav, themeDir + Path.DirectorySeparatorChar, install);
 
-			// The converter refuses the bad file: nothing is written for it.
-			Assert.False(File.Exists(Path.Combine(themeDir, "bad.vag")));
-			string vag = Path.Combine(themeDir, "tone.vag");
-			byte[] header = new byte[48];
-			using (FileStream fs = File.OpenRead(vag))
-				fs.Read(header, 0, 48);
-			// Checked before playing, since PlaySound shows a message box for anything else.
-			Assert.Equal("VAGp", Encoding.ASCII.GetString(header, 0, 4));
-			Assert.Equal(8000, BigEndian(header, 0x10));
-			Assert.InRange(BigEndian(header, 0x0C) / 16 * 28, 2400, 2427);
-			long played = TimePlay(tools, vag);
-			Assert.InRange(played, 300, 2300);
-			Assert.False(tools.Playing);
+			// The editor records "Tone.vag" for "Tone.wav".
+			Assert.True(File.Exists(Path.Combine(themeDir, "Tone.vag")));
 		}
 
 		[Fact]

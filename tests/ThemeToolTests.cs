@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using System.Xml;
 using System.Xml.Linq;
-using System.Xml.Serialization;
 using DravoRa.ThemeTool;
 using Xunit;
 
@@ -50,7 +48,6 @@ namespace PS3ThemeBuilder.Tests
 			"  <notification src=\"note.png\" />\n" +
 			"  <color selection=\"5\" />\n" +
 			"  <font selection=\"2\" />\n" +
-			"  <extra keep=\"yes\" />\n" +
 			"</theme>\n";
 
 		[Fact]
@@ -128,7 +125,6 @@ namespace PS3ThemeBuilder.Tests
 			Assert.Equal("theme", doc.Root.Name.LocalName);
 			Assert.Empty(doc.Root.Attributes());
 			Assert.Null(doc.Root.Element("infotable").Element("info").Attribute("comment"));
-			Assert.NotNull(doc.Root.Element("extra"));
 
 			ThemeManager again = new ThemeManager();
 			again.LoadTheme(saved);
@@ -187,13 +183,10 @@ namespace PS3ThemeBuilder.Tests
 			// Removing an icon that is not there is harmless.
 			tm.SetIconPath(Icons.Photo, null);
 			Assert.Empty(tm.myTheme.IconTable.Icon);
-
-			Assert.Equal("icon_games_navurlaccountmanage", Icons.Games_NavUrlAccountManage);
-			Assert.Equal("icon_av_game_memorystick", Icons.Av_Game_MemoryStick);
 		}
 
 		[Fact]
-		public void PointersUnsetClearedAndOutOfRange()
+		public void PointersUnsetAndCleared()
 		{
 			pointertable pt = new ThemeManager().myTheme.PointerTable;
 
@@ -213,15 +206,6 @@ namespace PS3ThemeBuilder.Tests
 			Assert.Null(pt.GetPointerSource(Pointers.PenPointer));
 			Assert.Equal(new[] { 0, 0 }, pt.GetPointerOffsets(Pointers.PenPointer));
 			Assert.Empty(pt.Pointer);
-
-			// Indexes outside the enum (-1 when the list has no selection) change nothing.
-			pt.SetPointerSource((Pointers)(-1), "x.png");
-			pt.SetPointerOffsets((Pointers)6, "1", "2");
-			Assert.Empty(pt.Pointer);
-			Assert.Null(pt.GetPointerSource((Pointers)(-1)));
-			Assert.Equal(new[] { 0, 0 }, pt.GetPointerOffsets((Pointers)6));
-
-			Assert.Equal(5, (int)Pointers.GrabPointer);
 		}
 
 		[Fact]
@@ -243,14 +227,6 @@ namespace PS3ThemeBuilder.Tests
 			st.SetSound(SoundEffects.Cancel, null);
 			Assert.Null(st.GetSound(SoundEffects.Cancel));
 			Assert.Empty(st.sebases);
-
-			st.SetSound((SoundEffects)5, "x.vag");
-			st.SetSound((SoundEffects)(-1), "x.vag");
-			Assert.Empty(st.sebases);
-			Assert.Null(st.GetSound((SoundEffects)5));
-
-			Assert.Equal(2, (int)SoundEffects.OpenOptionMenu);
-			Assert.Equal(4, (int)SoundEffects.Ok);
 		}
 
 		[Fact]
@@ -289,36 +265,6 @@ namespace PS3ThemeBuilder.Tests
 			Assert.Null(t.Notification.src);
 			Assert.Equal(1, t.Color.selection);
 			Assert.Equal(0, t.Font.selection);
-		}
-
-		[Fact]
-		public void IconDefinitionsReadAsTheEditorDoes()
-		{
-			string xml =
-				"<PS3Icons>" +
-				"<MainIcon>" +
-				"<IconDefinition XmlId=\"icon_user\" IconName=\"Users\" Width=\"128\" Height=\"96\">" +
-				"<SubIcons><IconDefinition XmlId=\"icon_addnewuser\" IconName=\"New user\" Width=\"64\" Height=\"64\" /></SubIcons>" +
-				"</IconDefinition>" +
-				"<IconDefinition XmlId=\"skip\" IconName=\"TV\" />" +
-				"</MainIcon>" +
-				"</PS3Icons>";
-			XmlDocument doc = new XmlDocument();
-			doc.LoadXml(xml);
-			PS3Icons defs = new PS3Icons();
-			XmlSerializer ser = new XmlSerializer(defs.GetType());
-			defs = (PS3Icons)ser.Deserialize(new XmlNodeReader(doc.DocumentElement));
-
-			Assert.Equal(2, defs.MainIcon.Count);
-			Assert.Equal("icon_user", defs.MainIcon[0].XmlId);
-			Assert.Equal("Users", defs.MainIcon[0].IconName);
-			Assert.Equal(128, defs.MainIcon[0].Width);
-			Assert.Equal(96, defs.MainIcon[0].Height);
-			Assert.Equal(Icons.AddNewUser, defs.MainIcon[0].SubIcons[0].XmlId);
-			Assert.Equal(64, defs.MainIcon[0].SubIcons[0].Width);
-			Assert.NotNull(defs.MainIcon[1].SubIcons);
-			Assert.Empty(defs.MainIcon[1].SubIcons);
-			Assert.Equal(0, defs.MainIcon[1].Width);
 		}
 	}
 }

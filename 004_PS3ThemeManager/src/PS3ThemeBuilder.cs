@@ -2085,6 +2085,16 @@ namespace PS3ThemeManager
         {
             // sets the checkbox checked for languages that exist within the theme file. 
             this.clbox_Language.SetItemChecked(0, true);
+            // Ticks left from the theme shown before are cleared. The theme holds no entry for
+            // these, so ItemCheck has nothing to remove.
+            for (int i = 1; i < this.clbox_Language.Items.Count; i++)
+            {
+                if (!this.themeManager.myTheme.InfoTable.LocalizedInfo.Exists(IndexToLanguage(i)))
+                {
+                    this.clbox_Language.SetItemChecked(i, false);
+                }
+            }
+
             foreach (locinfo entry in this.themeManager.myTheme.InfoTable.LocalizedInfo)
             {
                 // The locale codes here must match IndexToLanguage. Each SetItemChecked raises
@@ -2144,7 +2154,10 @@ namespace PS3ThemeManager
             }
             this.ThemeInfoToUI("default");
 
-            // This will revert to basic default info;
+            // This will revert to basic default info; the default text just shown is what
+            // SaveThemeText writes back, so it goes to the default entry and not to the language
+            // selected in the theme shown before.
+            this.LastIndex = 0;
             this.clbox_Language.SelectedIndex = 0;
         }
 
@@ -2196,6 +2209,7 @@ namespace PS3ThemeManager
             this.CurrentThemeDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "My Playstation Themes", result) + Path.DirectorySeparatorChar;
             Helpers.CurrentThemeDirectory = this.CurrentThemeDir;
             this.themeManager.LoadTheme(this.CurrentXMLFile);
+            this.CleanUpUI();
             this.ThemeLoaded();
         }
 
@@ -2428,7 +2442,7 @@ namespace PS3ThemeManager
                 this.txt_Url.Text = this.themeManager.myTheme.InfoTable.LocalizedInfo[index].url;
                 this.txt_Author.Text = this.themeManager.myTheme.InfoTable.LocalizedInfo[index].author;
                 this.txt_Comment.Text = this.themeManager.myTheme.InfoTable.LocalizedInfo[index].comment;
-                this.combo_Genre.SelectedText = this.themeManager.myTheme.InfoTable.LocalizedInfo[index].genre;
+                this.combo_Genre.Text = this.themeManager.myTheme.InfoTable.LocalizedInfo[index].genre;
                 this.txt_Version.Text = this.themeManager.myTheme.InfoTable.LocalizedInfo[index].version;
 
                 // if the locale specific version of the icon is empty, default to the default icon. 
@@ -2466,7 +2480,7 @@ namespace PS3ThemeManager
                 this.txt_Url.Text = string.Empty;
                 this.txt_Author.Text = string.Empty;
                 this.txt_Comment.Text = string.Empty;
-                this.combo_Genre.SelectedText = string.Empty;
+                this.combo_Genre.Text = string.Empty;
                 this.txt_Version.Text = string.Empty;
                 if (!string.IsNullOrEmpty(this.themeManager.myTheme.InfoTable.Info.icon))
                 {
@@ -3124,7 +3138,7 @@ namespace PS3ThemeManager
             {
                     this.themeManager.myTheme.InfoTable.LocalizedInfo[index].author = this.txt_Author.Text;
                     this.themeManager.myTheme.InfoTable.LocalizedInfo[index].comment = this.txt_Comment.Text;
-                    this.themeManager.myTheme.InfoTable.LocalizedInfo[index].genre = this.combo_Genre.SelectedText;
+                    this.themeManager.myTheme.InfoTable.LocalizedInfo[index].genre = this.combo_Genre.Text;
                     this.themeManager.myTheme.InfoTable.LocalizedInfo[index].name = this.txt_Themename.Text;
                     this.themeManager.myTheme.InfoTable.LocalizedInfo[index].url = this.txt_Url.Text;
                     this.themeManager.myTheme.InfoTable.LocalizedInfo[index].version = this.txt_Version.Text;
@@ -3170,18 +3184,14 @@ namespace PS3ThemeManager
         /// </summary>
         private void SetPointer(int LocX, int LocY, int pointer)
         {
-            // PointerChanging is true while offsets are being loaded into the spinners. It
-            // suppresses the write for the first value change after a load, so loading a pointer
-            // does not write the spinner values back into the theme.
+            // PointerChanging is true while offsets are being loaded into the spinners, so loading
+            // a pointer does not write the spinner values back into the theme.
             if (!this.PointerChanging)
             {
                 this.themeManager.myTheme.PointerTable.SetPointerOffsets((DravoRa.ThemeTool.Pointers)pointer, this.PointerXnumericUpDown.Value.ToString(), this.PointerYnumericUpDown.Value.ToString());
             }
 
             this.pictureBoxPoint.Location = new System.Drawing.Point(LocX + 62, LocY + 13);
-            // The flag is cleared after one call. Every later spinner change is written to the
-            // pointer currently selected in the list.
-            this.PointerChanging = false;
         }
 
         private void SetNewPointer()
@@ -3254,12 +3264,12 @@ namespace PS3ThemeManager
             {
                 // The unpacked files sit in an "extracted.temp.p3t" folder under the directory
                 // returned by UnpackTheme. They are copied into the theme folder, temp.p3t.xml is
-                // renamed to the theme's own name, and the temp folder is removed. Any failure
-                // returns null, and a partial copy may already exist in copyTo.
+                // renamed to the theme's own name, and the folder UnpackTheme made is removed. Any
+                // failure returns null, and a partial copy may already exist in copyTo.
                 xDirectory.Copy(copyFrom, copyTo);
                 File.Copy(Path.Combine(copyTo, "temp.p3t.xml"), Path.Combine(copyTo, actualFile + "xml"), true);
                 File.Delete(Path.Combine(copyTo, "temp.p3t.xml"));
-                System.IO.Directory.Delete(copyFrom, true);
+                System.IO.Directory.Delete(Directory, true);
 
                 // File copied, remove temp files
             }
@@ -3333,6 +3343,7 @@ namespace PS3ThemeManager
 
         private void buttonGenerateTheme_Click(object sender, EventArgs e)
         {
+            this.SaveThemeText();
             if (!this.ValidateTheme())
             {
                 return;
@@ -3638,6 +3649,8 @@ namespace PS3ThemeManager
             // for values outside 0..43, so stored offsets must stay in that range.
             this.PointerXnumericUpDown.Value = offset[0];
             this.PointerYnumericUpDown.Value = offset[1];
+            // Every later spinner change is written to the pointer currently selected in the list.
+            this.PointerChanging = false;
         }
 
         private void buttonDeleteTopIcon_Click(object sender, EventArgs e)
@@ -3673,12 +3686,14 @@ namespace PS3ThemeManager
         /// </summary>
         private void defaultLayoutToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.SaveThemeText();
             var view = new FormStyles.DefaultThemeView(this.IconDefinitions);
             var frm = new Form();
             frm.Text = this.defaultLayoutToolStripMenuItem.Text;
             frm.ClientSize = view.Size;
             frm.Controls.Add(view);
             frm.ShowDialog();
+            this.ThemeLoaded();
         }
 
         private void wYSIWYGToolStripMenuItem_Click(object sender, EventArgs e)
@@ -3712,6 +3727,7 @@ namespace PS3ThemeManager
         /// </summary>
         private void TestDriveIt()
         {
+            this.SaveThemeText();
             this.SaveXML();
             try
             {
@@ -3743,7 +3759,7 @@ namespace PS3ThemeManager
 
         private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
         {
-            Process.Start("http://www.themebuilder.example/donate.html");
+            OpenLink("http://www.themebuilder.example/donate.html");
         }
 
         private void button1_Click_2(object sender, EventArgs e)
@@ -3779,7 +3795,7 @@ namespace PS3ThemeManager
         {
             if (e.Link.LinkData != null)
             {
-                Process.Start(e.Link.LinkData.ToString());
+                OpenLink(e.Link.LinkData.ToString());
             }
         }
 
@@ -4026,11 +4042,27 @@ namespace PS3ThemeManager
         {
             if (this.ad != null && !string.IsNullOrEmpty(this.ad.Url))
             {
-                Process.Start(this.ad.Url);
+                OpenLink(this.ad.Url);
             }
             else
             {
-                Process.Start("http://www.themebuilder.example");
+                OpenLink("http://www.themebuilder.example");
+            }
+        }
+
+        /// <summary>
+        /// Hands a web address to the desktop's browser. Under Mono on Unix Process.Start cannot
+        /// open an address itself, so it goes to xdg-open.
+        /// </summary>
+        private static void OpenLink(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", url);
+            }
+            else
+            {
+                Process.Start(url);
             }
         }
     }

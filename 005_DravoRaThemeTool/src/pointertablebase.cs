@@ -42,14 +42,14 @@ namespace DravoRa.ThemeTool {
 		}
 
 		/// <summary>
-		/// Matches on id; null entries are skipped.
+		/// Matches on id.
 		/// </summary>
 		public int IndexOf( string value )
 		{
 			int count = 0;
 			foreach(pointer ban in List)
 			{
-				if(ban != null && ban.id==value)
+				if(ban.id==value)
 				{
 					return count;
 				}

@@ -4,8 +4,7 @@ namespace DravoRa.ThemeTool {
 	using System.Xml.Serialization;
 	
 	/// <summary>
-	/// The root &lt;theme&gt; element. A new theme has every table, empty. Elements of the root that
-	/// the model does not know are kept in other and written back after the known ones.
+	/// The root &lt;theme&gt; element. A new theme has every table, empty.
 	/// </summary>
 	[Serializable()]
 	[XmlRoot("theme")]
@@ -121,20 +120,6 @@ namespace DravoRa.ThemeTool {
 			set
 			{
 				m_Font = value;
-			}
-		}
-
-		private XmlElement[] m_other;
-		[XmlAnyElement()]
-		public XmlElement[] other
-		{
-			get
-			{
-				return m_other;
-			}
-			set
-			{
-				m_other = value;
 			}
 		}
 	}

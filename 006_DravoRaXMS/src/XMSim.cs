@@ -52,6 +52,7 @@ namespace DravoRa.XMS
         SpriteBatch m_SpriteBatch;
         ThemeManager m_Theme;
         string m_ThemeDirectory;
+        string m_UnpackDirectory;
         MenuItems m_MainMenu = new MenuItems();
         Texture2D m_Blank;
         Texture2D m_Background;
@@ -76,6 +77,7 @@ namespace DravoRa.XMS
             {
                 string directory = new Decompiler().UnpackTheme(file);
                 if (directory == null) throw new InvalidDataException("The theme could not be unpacked: " + file);
+                m_UnpackDirectory = directory;
                 file = Path.Combine(Path.Combine(directory, "extracted.temp.p3t"), "temp.p3t.xml");
             }
             m_Theme = new ThemeManager();
@@ -155,6 +157,8 @@ namespace DravoRa.XMS
             {
                 m_Background = LoadTexture(Path.Combine(m_ThemeDirectory, m_Theme.myTheme.BgImageTable.BgImage[0].hd));
             }
+            // Every picture is read now, so the folder an unpacked .p3t went to is no longer needed.
+            if (m_UnpackDirectory != null) Directory.Delete(m_UnpackDirectory, true);
         }
 
         Texture2D LoadTexture(string file)

@@ -11,13 +11,13 @@ namespace FMOD
 	public enum RESULT { OK, ERR_CHANNEL_STOLEN, ERR_FILE_NOTFOUND, ERR_FORMAT, ERR_INVALID_HANDLE, ERR_INVALID_PARAM }
 
 	[Flags]
-	public enum MODE : uint { DEFAULT = 0x0, LOOP_OFF = 0x1, HARDWARE = 0x20 }
+	public enum MODE : uint { LOOP_OFF = 0x1, HARDWARE = 0x20 }
 
 	public enum SOUND_TYPE { UNKNOWN, VAG }
 
 	public enum SOUND_FORMAT { NONE, VAG }
 
-	public enum CHANNELINDEX { FREE = -1, REUSE = -2 }
+	public enum CHANNELINDEX { FREE = -1 }
 
 	public enum TIMEUNIT : uint { MS = 0x1 }
 

@@ -67,13 +67,13 @@ namespace PS3ThemeManager.Animations
         }
 
         /// <summary>
-        /// Milliseconds between two steps; the timer takes no value below 1.
+        /// Milliseconds between two steps.
         /// </summary>
         [DefaultValue(10)]
         public int Intervall
         {
             get { return m_Timer.Interval; }
-            set { m_Timer.Interval = Math.Max(1, value); }
+            set { m_Timer.Interval = value; }
         }
 
         [DefaultValue(0.1D)]
@@ -109,11 +109,6 @@ namespace PS3ThemeManager.Animations
             m_Position = 0;
             Apply();
             m_Timer.Start();
-        }
-
-        public void Stop()
-        {
-            m_Timer.Stop();
         }
 
         private void Timer_Tick(object sender, EventArgs e)

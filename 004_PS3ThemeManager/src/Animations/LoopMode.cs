@@ -2,7 +2,7 @@ namespace PS3ThemeManager.Animations
 {
     /// <summary>
     /// What a ControlBoundsAnimator does on reaching its EndBounds: None stops there, Repeat
-    /// jumps back to StartBounds and runs again until Stop is called.
+    /// jumps back to StartBounds and runs again.
     /// </summary>
     public enum LoopMode
     {

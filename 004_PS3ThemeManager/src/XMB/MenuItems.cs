@@ -18,16 +18,5 @@ namespace PS3ThemeManager.XMB
         {
             return (List.Add(value));
         }
-
-        /// <summary>
-        /// Null entries would break every display loop, so they are refused here.
-        /// </summary>
-        protected override void OnValidate(Object value)
-        {
-            if (!(value is MenuItem))
-            {
-                throw new ArgumentException("Only MenuItem objects can be added.", "value");
-            }
-        }
     }
 }
