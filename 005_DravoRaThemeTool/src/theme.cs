@@ -1,6 +1,5 @@
 namespace DravoRa.ThemeTool {
 	using System;
-	using System.Xml;
 	using System.Xml.Serialization;
 	
 	/// <summary>

@@ -1,5 +1,3 @@
-using System;
-
 namespace PS3ThemeManager.XMB
 {
     /// <summary>
