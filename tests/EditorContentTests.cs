@@ -147,6 +147,20 @@ namespace PS3ThemeBuilder.Tests
 			Assert.Null(Theme.GetIconPath(settings.XmlId));
 			Assert.Null(Theme.GetIconPath(subId));
 			Assert.Null(Field<PictureBox>(editor, "TopImage").Image);
+
+			// A theme loaded afresh selects no entry, so no button acts on one.
+			Call(editor, "ThemeLoaded");
+			Assert.Equal(-1, Field<ListBox>(editor, "lbox_MainIcons").SelectedIndex);
+			Assert.False(Field<Button>(editor, "buttonBrowseTop").Enabled);
+			Assert.False(Field<Button>(editor, "buttonDeleteTopIcon").Enabled);
+			Assert.False(Field<Button>(editor, "buttonBrowseSub").Enabled);
+
+			// An entry without sub icons leaves the sub buttons off.
+			Field<PS3Icons>(editor, "IconDefinitions").MainIcon[0].SubIcons.Clear();
+			Field<ListBox>(editor, "lbox_MainIcons").SelectedIndex = 0;
+			Assert.True(Field<Button>(editor, "buttonBrowseTop").Enabled);
+			Assert.False(Field<Button>(editor, "buttonBrowseSub").Enabled);
+			Assert.False(Field<Button>(editor, "buttonDeleteBottomIcon").Enabled);
 		}
 
 		[Fact]
@@ -210,7 +224,11 @@ namespace PS3ThemeBuilder.Tests
 			{
 				string file = Path.Combine(dir, "frame.jpg");
 				File.WriteAllBytes(file, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 0, 4, 0, 0, 0xFF, sof, 0, 5, 8, 0, 1, 0xFF, 0xDA, 0, 2, 0 });
-				return JPEG.IsJpegProgressive(file);
+				// The check only reads: a file that another program holds open is still checked.
+				using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
+				{
+					return JPEG.IsJpegProgressive(file);
+				}
 			};
 			Assert.True(jpeg(0xC2));
 			Assert.False(jpeg(0xC0));
@@ -293,6 +311,7 @@ namespace PS3ThemeBuilder.Tests
 				// The icons tab lists the editor's definitions and works on the open theme.
 				ListBox main = Find<ListBox>(view, "lbox_MainIcons");
 				Assert.Equal(Field<ListBox>(editor, "lbox_MainIcons").Items.Cast<string>(), main.Items.Cast<string>());
+				Assert.False(Find<Button>(view, "buttonBrowseTop").Enabled);
 				main.SelectedIndex = 1;
 				Assert.Equal(16, Find<ListBox>(view, "lbox_ChildIcons").Items.Count);
 

@@ -128,7 +128,9 @@ namespace PS3ThemeBuilder.Tests
 			Assert.Contains("comment=\"see www.themebuilder.example\"", File.ReadAllText(xml));
 			Assert.True(File.Exists(Path.Combine(dir, "PS3 Theme Builder", "IconDefinition.bak")));
 
-			// Open .p3t: unpacked by the extractor, then moved into the themes folder under its name.
+			// Open .p3t: a package the extractor fails on gives no folder and opens nothing.
+			Assert.Null(Call("ExtractIt", p3t, null));
+			// Unpacked by the extractor, then moved into the themes folder under its name.
 			string unpacked = Field<DravoRa.P3TTools.Decompiler>("Decomp").UnpackTheme(p3t);
 			string opened = (string)Call("ExtractIt", p3t, unpacked);
 			Assert.False(Directory.Exists(unpacked));

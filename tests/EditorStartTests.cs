@@ -1,7 +1,12 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,6 +67,69 @@ namespace PS3ThemeBuilder.Tests
 				Environment.CurrentDirectory = cwd;
 				version.SetValue(null, thisVersion);
 				Directory.Delete(dir, true);
+			}
+		}
+
+		/// <summary>
+		/// The start's update check reads version.xml from the update server, here a server on this
+		/// machine that the web proxy setting points every address at.
+		/// </summary>
+		[Fact]
+		public void UpdateCheckComparesTheServersVersion()
+		{
+			string published = null;
+			var server = new TcpListener(IPAddress.Loopback, 0);
+			server.Start();
+			var serve = new Thread(() =>
+			{
+				try
+				{
+					while (true)
+					{
+						using (TcpClient client = server.AcceptTcpClient())
+						using (NetworkStream stream = client.GetStream())
+						{
+							var request = new StringBuilder();
+							int b;
+							while (!request.ToString().Contains("\r\n\r\n") && (b = stream.ReadByte()) >= 0)
+							{
+								request.Append((char)b);
+							}
+							byte[] body = Encoding.UTF8.GetBytes("<update><details>New</details><download>x</download><version>" +
+								published + "</version><released>2026-12-01</released></update>");
+							byte[] head = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: text/xml\r\nContent-Length: " + body.Length + "\r\n\r\n");
+							stream.Write(head, 0, head.Length);
+							stream.Write(body, 0, body.Length);
+						}
+					}
+				}
+				catch (SocketException)
+				{
+				}
+			});
+			serve.IsBackground = true;
+			serve.Start();
+			IWebProxy proxy = WebRequest.DefaultWebProxy;
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			try
+			{
+				WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)server.LocalEndpoint).Port);
+				// A culture that reads the dot as a group separator still reads the server's version.
+				Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+				Func<string, bool> check = version =>
+				{
+					published = version;
+					return (bool)typeof(PS3ThemeManager.PS3ThemeBuilder).Assembly.GetType("PS3ThemeManager.Global")
+						.GetMethod("IsUpdateAvailable", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+				};
+				Assert.True(check("3.1"));
+				Assert.False(check("2.5"));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+				WebRequest.DefaultWebProxy = proxy;
+				server.Stop();
 			}
 		}
 	}

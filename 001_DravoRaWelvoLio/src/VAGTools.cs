@@ -77,6 +77,13 @@ namespace DravoRa.WelvoLio
 			*/
 
 
+			//release the sound played before, as only the last one is released on dispose
+			if(sound1 != null)
+			{
+				sound1.release();
+				sound1 = null;
+			}
+
 			//create the sound
 			result3 = system.createSound(file, FMOD.MODE.HARDWARE, ref sound1);
 			if(!ERRCHECK(result3)) { return; }
@@ -230,6 +237,7 @@ namespace DravoRa.WelvoLio
 			P.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
 			P.Start();
 			P.WaitForExit();
+			P.Dispose();
 		}
 
 		internal static void WriteMfAudio(string InstallLocation)

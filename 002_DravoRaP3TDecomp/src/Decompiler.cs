@@ -72,10 +72,12 @@ namespace DravoRa.P3TDecomp
             proc.WaitForExit();
             if (proc.ExitCode != 0)
             {
+                proc.Dispose();
                 MessageBox.Show("An Error Has Occurred");
                 return null;
             }
 
+            proc.Dispose();
             return workDir;
         }
         private string CreateTempFolder()

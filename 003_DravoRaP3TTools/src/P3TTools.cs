@@ -62,8 +62,9 @@ namespace DravoRa.P3TTools
 					Wait = false;
 			}
 
-			// This is read only after the process has exited or been killed, so a killed extractor
-			// normally reports a non-zero code and ends up here.
+			// Kill does not wait for the end, so the exit is waited for before the code is read; a
+			// killed extractor reports a non-zero code and ends up here.
+			myProcess.WaitForExit();
 			if (myProcess.ExitCode != 0)
 			{
 				MessageBox.Show("I was unable to decompile this theme.");

@@ -76,8 +76,7 @@ namespace PS3ThemeManager
         {
             try
             {
-                // Any exception, such as reading the volume label of a drive with no media, ends
-                // the whole scan. Drives after that one are not listed.
+                // Any exception ends the whole scan. Drives after that one are not listed.
                 foreach (string str in Directory.GetLogicalDrives())
                 {
                     DriveInfo info = new DriveInfo(str);
@@ -85,9 +84,9 @@ namespace PS3ThemeManager
                     // lower-casing makes the match case-insensitive.
                     if (((info.DriveType == DriveType.Removable) && (str.ToLower() != @"a:\")) && (str.ToLower() != @"b:\"))
                     {
-                        // The item text is the root plus the volume label, e.g. "E:\" + "STICK"
-                        // gives "E:\STICK".
-                        USBDriveComboBox.Items.Add(str + info.VolumeLabel);
+                        // The item text is the drive root alone, e.g. "E:\": CopyThemeToUSB uses it as
+                        // the path prefix, and OnDriveRemoved matches it against the event's drive.
+                        USBDriveComboBox.Items.Add(str);
                     }
                 }
             }
@@ -298,6 +297,15 @@ namespace PS3ThemeManager
 
         private void SelectAvailableThemeInformationItems()
         {
+            // Ticks left from the theme shown before are cleared first. The theme holds no entry
+            // for these, so ItemCheck only sets the DEFAULT that is already there.
+            for (int i = 1; i < clbLanguage.Items.Count; i++)
+            {
+                if (clbLanguage.GetItemChecked(i) && CurrentTheme.ThemeInfo[i].Lang != (ThemeLanguage)i)
+                {
+                    clbLanguage.SetItemChecked(i, false);
+                }
+            }
             foreach (ThemeInformationBase base2 in CurrentTheme.ThemeInfo)
             {
                 if (base2.Lang == ThemeLanguage.Default)
@@ -444,8 +452,8 @@ namespace PS3ThemeManager
 				process.EnableRaisingEvents = false;
 				process.StartInfo.WorkingDirectory = this.WorkingDir;
 				// The default UseShellExecute is true, and in that mode the executable is looked
-				// up in WorkingDirectory.
-				process.StartInfo.FileName = "p3tcompiler.new.exe";
+				// up in WorkingDirectory. It is the compiler that PostInit checks for.
+				process.StartInfo.FileName = "p3tcompiler.exe";
 				process.StartInfo.Arguments = arguments;
 				process.Start();
 				// Blocks the UI thread until the compiler exits, because ExitCode can only be read

@@ -487,7 +487,7 @@ namespace PS3ThemeManager
 				if (File.Exists(CurrentThemeDir + GetFileName(file)))
 				{
 					//And if we're trying to copy a new file
-					if (file != CurrentThemeDir + GetFileName(file))
+					if (!String.Equals(file, CurrentThemeDir + GetFileName(file), StringComparison.OrdinalIgnoreCase))
 					{
 						//Delete the file
 						File.Delete(CurrentThemeDir + GetFileName(file));
@@ -502,7 +502,7 @@ namespace PS3ThemeManager
 			}
 			catch (Exception e)
 			{
-				e.ToString();
+				MessageBox.Show(e.Message);
 			}
 		}
 		/// <summary>
@@ -873,7 +873,7 @@ namespace PS3ThemeManager
 					}
 					break;
 			}
-			imgTest = null;
+			imgTest.Dispose();
 			info = null;
 			return result;
 		}

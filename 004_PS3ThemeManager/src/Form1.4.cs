@@ -820,7 +820,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
             tb_BBCode.Text += "[img]http://ps3files.net/img/" + split[0] + ".png[/img][/url]";
 
             tb_HTML.Text = "";
-            tb_HTML.Text = "<a href=\"http://ps3files.net/theme/" + split[0] + "\">" + split[1] + ";<br />";
+            tb_HTML.Text = "<a href=\"http://ps3files.net/theme/" + split[0] + "\">" + split[1] + "</a><br />";
 
             string link = "http://ps3files.net/theme/" + split[0];
             ll_PreviewTheme.Text = "";
@@ -834,6 +834,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
         {
             MessageBox.Show(e.Message);
         }
+        myWebClient.Dispose();
     }
 
     private void CopyThemeToUSB(string file, string drive)

@@ -352,10 +352,12 @@ namespace PS3ThemeManager {
         }
 
         /// <summary>
-        /// The dialog result is not checked. The byte length is cast to int.
+        /// A cancelled dialog gives 0. The byte length is cast to int.
         /// </summary>
         private int LoadVagFile() {
-            this.openFileDialog.ShowDialog();
+            if (this.openFileDialog.ShowDialog() != DialogResult.OK) {
+                return 0;
+            }
             string fileName = this.openFileDialog.FileName;
             FileInfo info = new FileInfo(fileName);
             return (int)info.Length;
@@ -446,9 +448,9 @@ namespace PS3ThemeManager {
                 list.Add(this.CurrentTheme.SEQuestion, this.CurrentTheme.SEQuestion);
             }
             for (int i = 0; i < list.Keys.Count; i++) {
-                string path = list.GetByIndex(i).ToString();
-                // Missing files add 0 bytes. A bare file name is resolved against the process's
-                // current directory.
+                string path = this.CurrentThemeDir + list.GetByIndex(i).ToString();
+                // Missing files add 0 bytes. The theme stores bare file names, copied into
+                // CurrentThemeDir, which ends with a separator.
                 if (File.Exists(path)) {
                     FileInfo info = new FileInfo(path);
                     num += (int)info.Length;
@@ -457,7 +459,8 @@ namespace PS3ThemeManager {
             // Example: files of 100000 and 50000 bytes leave 262144 - 150000 = 112144. The result
             // goes negative when the total exceeds the budget.
             this.seRemaining = 0x40000 - num;
-            this.progressBar2.Value = num;
+            // Over the budget the bar stops at its end (Maximum is 262144).
+            this.progressBar2.Value = Math.Min(num, this.progressBar2.Maximum);
             this.label3.Text = this.seRemaining.ToString();
         }
 

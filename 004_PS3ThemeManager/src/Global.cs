@@ -44,6 +44,7 @@ namespace PS3ThemeManager
                     if (adlist.NodeType == XmlNodeType.Text)
                         ads.Add(adlist.Value);
                 }
+                adlist.Close();
                 return ads;
             }
             catch (Exception ex) { return null; }
@@ -76,6 +77,7 @@ namespace PS3ThemeManager
                         }
                     }
                 }
+                adxml.Close();
 
                 // An expired advert is swapped for the fixed placeholder image and link, with
                 // empty alt text.
@@ -122,7 +124,9 @@ namespace PS3ThemeManager
                     }
                 }
 
-                double NewVersion = Double.Parse(dldiag.Version);
+                versionxml.Close();
+                // The server writes the version with a dot, whatever the user's culture.
+                double NewVersion = Double.Parse(dldiag.Version, CultureInfo.InvariantCulture);
                 // A published 20 or 21 is read as 2.0 or 2.1, so "21" does not count as newer than
                 // 3.0.
                 if (NewVersion == 20)
@@ -151,9 +155,13 @@ namespace PS3ThemeManager
                 return image;
             try
             {
-                FileStream iStream = new FileStream(file, FileMode.Open, FileAccess.Read);
-                image = (Bitmap)Image.FromStream(iStream);
-                iStream.Dispose();
+                // An image read from a stream needs that stream for as long as it lives, so a copy
+                // is returned and the stream is closed, also when the file is no picture.
+                using (FileStream iStream = new FileStream(file, FileMode.Open, FileAccess.Read))
+                using (Image loaded = Image.FromStream(iStream))
+                {
+                    image = new Bitmap(loaded);
+                }
                 return image;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); return image; }

@@ -62,7 +62,8 @@ namespace PS3ThemeManager
                 {
                     // When the source already is the destination, deleting it would destroy the
                     // only copy, so it is left in place.
-                    if (file != m_CurrentThemeDirectory + GetFileName(file))
+                    // Windows paths ignore case, so a path that differs only in case is the same file.
+                    if (!String.Equals(file, m_CurrentThemeDirectory + GetFileName(file), StringComparison.OrdinalIgnoreCase))
                     {
                         File.Delete(DestFilename);
                     }
@@ -73,9 +74,9 @@ namespace PS3ThemeManager
                 }
                 File.Copy(file, DestFilename);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -95,7 +96,7 @@ namespace PS3ThemeManager
                 MessageBox.Show("Invalid Dimensions, the image must be: " + width + " x " + height);
                 valid = false;
             }
-            img = null;
+            img.Dispose();
             return valid;
         }
 

@@ -7,7 +7,7 @@ namespace PS3ThemeManager
     {
         public static bool IsJpegProgressive(string file)
         {
-            Stream fs = new FileStream(file, FileMode.Open);
+            Stream fs = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
             bool isProg = false;
 
@@ -29,6 +29,11 @@ namespace PS3ThemeManager
                 // Length is big-endian and counts its own two bytes: 0x00 0x11 gives 17 - 2 = 15
                 // payload bytes.
                 int len = (fs.ReadByte() << 8 | fs.ReadByte()) - 2;
+                // A file that ends inside the header gives a negative length.
+                if (len < 0)
+                {
+                    break;
+                }
 
                 fs.Read(w, 0, len);
 

@@ -2026,13 +2026,14 @@ namespace PS3ThemeManager
                 filename = tempfilename;
             }
 
-            // A failed extraction returns null and ends the load here, before the current theme or
-            // UI is touched.
-            this.CurrentXMLFile = filename;
+            // A failed extraction returns null and ends the load here, before the current theme,
+            // its file path or the UI is touched.
             if (string.IsNullOrEmpty(filename))
             {
                 return;
             }
+
+            this.CurrentXMLFile = filename;
 
             // CurrentThemeDir keeps a trailing separator because every relative file name in the
             // theme is appended to it directly. For example, "C:\T\Foo\Foo.xml" gives "C:\T\Foo\".
@@ -2060,14 +2061,15 @@ namespace PS3ThemeManager
             this.EnableUI();
             this.PopulateBGSets();
             this.GetRemainingSEBytes();
-            // Nothing is selected, so the TopLevelListboxChanged(-1) call returns at once. No icon
-            // is shown until the user picks a menu entry.
+            // Nothing is selected, so the TopLevelListboxChanged(-1) call only disables the icon
+            // buttons. No icon is shown until the user picks a menu entry.
             this.lbox_MainIcons.SelectedIndex = -1;
             this.lbox_ChildIcons.SelectedIndex = -1;
             this.TopLevelListboxChanged(this.lbox_MainIcons.SelectedIndex);
-            // Selecting Arrow raises SelectedIndexChanged, which loads that pointer's image and
-            // offsets. This only happens if the index actually changes.
+            // Selecting Arrow raises SelectedIndexChanged only if the index actually changes, so
+            // the handler is called as well to load this theme's image and offsets.
             this.PointersListbox.SelectedIndex = 0;
+            this.PointersListbox_SelectedIndexChanged(this.PointersListbox, EventArgs.Empty);
             if (!string.IsNullOrEmpty(this.themeManager.myTheme.Notification.src))
             {
                 // The notification source is validated at 64x64. It is scaled to 128x128 to fill
@@ -2284,8 +2286,9 @@ namespace PS3ThemeManager
 
         private void EnableSubButtons()
         {
-            this.buttonDeleteBottomIcon.Enabled = true;
-            this.buttonBrowseSub.Enabled = true;
+            // An entry without sub icons leaves nothing for them to act on.
+            this.buttonDeleteBottomIcon.Enabled = this.lbox_ChildIcons.Items.Count > 0;
+            this.buttonBrowseSub.Enabled = this.lbox_ChildIcons.Items.Count > 0;
 
             // Load the first icon on the list.
             if (this.lbox_ChildIcons.Items.Count > 0)
@@ -2730,7 +2733,7 @@ namespace PS3ThemeManager
             {
                 if (File.Exists(newLocation))
                 {
-                    if (file != this.CurrentThemeDir + GetFileName(file))
+                    if (!string.Equals(file, this.CurrentThemeDir + GetFileName(file), StringComparison.OrdinalIgnoreCase))
                     {
                         File.Delete(newLocation);
                     }
@@ -2745,6 +2748,7 @@ namespace PS3ThemeManager
             catch (System.Exception ex)
             {
                 LogErrors(ex);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2755,7 +2759,7 @@ namespace PS3ThemeManager
             {
                 if (File.Exists(newLocation))
                 {
-                    if (file != this.CurrentThemeDir + GetFileName(file))
+                    if (!string.Equals(file, this.CurrentThemeDir + GetFileName(file), StringComparison.OrdinalIgnoreCase))
                     {
                         File.Delete(newLocation);
                     }
@@ -2770,6 +2774,7 @@ namespace PS3ThemeManager
             catch (System.Exception ex)
             {
                 LogErrors(ex);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2878,8 +2883,11 @@ namespace PS3ThemeManager
         /// <param name="index">Index of the top icon listbox</param>
         private void TopLevelListboxChanged(int index)
         {
+            // With no entry selected there is no icon for the buttons to act on.
             if (index < 0)
             {
+                this.DisableTopButtons();
+                this.DisableSubButtons();
                 return;
             }
 
@@ -2980,7 +2988,7 @@ namespace PS3ThemeManager
                 validFormat = false;
             }
 
-            img = null;
+            img.Dispose();
             return validFormat;
         }
 
@@ -3253,6 +3261,12 @@ namespace PS3ThemeManager
         /// </summary>
         private static string ExtractIt(string file, string Directory)
         {
+            // UnpackTheme gives null when the extractor fails: there is nothing to copy.
+            if (Directory == null)
+            {
+                return null;
+            }
+
             int tindex = file.LastIndexOf(Path.DirectorySeparatorChar);
             int tlindex = file.LastIndexOf(".");
             string copyFrom = Path.Combine(Directory, "extracted.temp.p3t") + Path.DirectorySeparatorChar;
@@ -3784,7 +3798,11 @@ namespace PS3ThemeManager
 
         private int LoadVagFile()
         {
-            this.openFileDialog.ShowDialog();
+            if (this.openFileDialog.ShowDialog() != DialogResult.OK)
+            {
+                return 0;
+            }
+
             string file = this.openFileDialog.FileName;
             FileInfo f = new FileInfo(file);
            return (int)f.Length;

@@ -187,7 +187,7 @@ namespace PS3ThemeManager
         }
 
         /// <summary>
-        /// Writes preview_large.png and preview.png into SaveDirectory. Any failure is ignored and
+        /// Writes preview_large.png and preview.png into SaveDirectory. Any failure is shown, and
         /// the form still closes.
         /// </summary>
         private void SaveImage() 
@@ -196,9 +196,8 @@ namespace PS3ThemeManager
             try 
             {
                 // The old small preview is deleted before anything is drawn. If the capture or
-                // either save then throws, the empty catch below swallows it, so preview.png can
-                // be left missing with no message. preview_large.png is not deleted first; Save
-                // simply overwrites it.
+                // either save then throws, the catch below shows why preview.png is missing.
+                // preview_large.png is not deleted first; Save simply overwrites it.
                 if (File.Exists(this.SaveDirectory + "preview.png")) { File.Delete(this.SaveDirectory + "preview.png"); }
 
                 // Width and Height are the full form size. With no border this equals the client
@@ -222,8 +221,10 @@ namespace PS3ThemeManager
                 // This Bitmap constructor scales the whole capture down to the given size.
                 Bitmap bitmap2 = new System.Drawing.Bitmap(bitmap, size);
                 bitmap2.Save(this.SaveDirectory + "preview.png", System.Drawing.Imaging.ImageFormat.Png);
+                bitmap2.Dispose();
+                bitmap.Dispose();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void button1_Click(object sender, EventArgs e) 

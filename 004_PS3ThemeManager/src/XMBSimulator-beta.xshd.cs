@@ -926,9 +926,12 @@ namespace PS3ThemeManager
                 var previewBitmap = new Bitmap(fullXmbBitmap, previewSize);
 
                 previewBitmap.Save(fullPath, System.Drawing.Imaging.ImageFormat.Png);
+                previewBitmap.Dispose();
+                fullXmbBitmap.Dispose();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             FormBorderStyle = FormBorderStyle.FixedSingle;
         }

@@ -70,6 +70,7 @@ namespace PS3ThemeManager.FormStyles
             }
 
             preview.ShowDialog();
+            preview.Dispose();
         }
         #endregion Handle Preview Image
         #region Handle Icon Files
@@ -92,7 +93,9 @@ namespace PS3ThemeManager.FormStyles
                 Helpers.CopyFileToThemeDir(imageLocation);
 
                 string lang = PS3ThemeBuilder.IndexToLanguage(comboBox_Language.SelectedIndex);
-                // Any value other than "default" must already be a key in LocalizedInfo.
+                // A language the theme does not hold yet gets its entry, as ticking it in the
+                // editor does.
+                AddLanguage(lang);
                 if (lang == "default")
                     Helpers.themeManager.myTheme.InfoTable.Info.icon = Helpers.GetFileName(imageLocation);
                 else
@@ -114,10 +117,20 @@ namespace PS3ThemeManager.FormStyles
 
                 Helpers.CopyFileToThemeDir(imageLocation);
                 string lang = PS3ThemeBuilder.IndexToLanguage(comboBox_Language.SelectedIndex);
+                AddLanguage(lang);
                 if (lang == "default")
                     Helpers.themeManager.myTheme.InfoTable.Info.authoricon = Helpers.GetFileName(imageLocation);
                 else
                     Helpers.themeManager.myTheme.InfoTable.LocalizedInfo[lang].authoricon = Helpers.GetFileName(imageLocation);
+            }
+        }
+        private void AddLanguage(string lang)
+        {
+            if (lang != "default" && !Helpers.themeManager.myTheme.InfoTable.LocalizedInfo.Exists(lang))
+            {
+                DravoRa.ThemeTool.locinfo item = new DravoRa.ThemeTool.locinfo();
+                item.locale = lang;
+                Helpers.themeManager.myTheme.InfoTable.LocalizedInfo.Add(item);
             }
         }
         #endregion Handle Icon Files

@@ -20,8 +20,7 @@ namespace PS3ThemeManager.XMB
 
         public void LoadSubMenu(MenuItems items)
         {
-            // The old list is emptied before replacement, so any other holder of it sees it empty.
-            SubMenu.Items.Clear();
+            // The old list is replaced, not emptied: it still belongs to its own menu entry.
             SubMenu.Items = items;
         }
     }

@@ -30,6 +30,9 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
             {
                 lbox_MainIcons.Items.Add(IconDef.IconName);
             }
+            // Nothing is selected yet, so there is no icon for the buttons to act on.
+            DisableTopButtons();
+            DisableSubButtons();
         }
 
         #region delete and add icons
@@ -167,8 +170,9 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
 
         private void EnableSubButtons()
         {
-            buttonDeleteBottomIcon.Enabled = true;
-            buttonBrowseSub.Enabled = true;
+            // An entry without sub icons leaves nothing for them to act on.
+            buttonDeleteBottomIcon.Enabled = lbox_ChildIcons.Items.Count > 0;
+            buttonBrowseSub.Enabled = lbox_ChildIcons.Items.Count > 0;
 
             // select first item in listbox.
             if (lbox_ChildIcons.Items.Count > 0)
