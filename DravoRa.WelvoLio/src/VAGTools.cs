@@ -12,7 +12,7 @@ namespace DravoRa.WelvoLio
 	public class VAGTools
 	{					
 		FMOD.System 		system;
-		FMOD.Sound 			sound1;
+		FMOD.Sound 			sound;
 		FMOD.Channel 		channel;		
 
 		uint 				ms;
@@ -35,9 +35,9 @@ namespace DravoRa.WelvoLio
 			{
 				FMOD.RESULT result;
 				//dispose of allocated objects
-				if(sound1 != null)
+				if(sound != null)
 				{
-					result = sound1.release();
+					result = sound.release();
 					ERRCHECK(result);
 				}
 
@@ -65,8 +65,6 @@ namespace DravoRa.WelvoLio
 		public void PlaySound(string file)
 		{
 			FMOD.RESULT   result;
-			FMOD.RESULT   result2;
-			FMOD.RESULT   result3;
 			FMOD.SOUND_TYPE soundtype = FMOD.SOUND_TYPE.UNKNOWN;
 			FMOD.SOUND_FORMAT format = FMOD.SOUND_FORMAT.NONE;
 			int channels = 0, bits = 0;
@@ -78,24 +76,24 @@ namespace DravoRa.WelvoLio
 
 
 			//release the sound played before, as only the last one is released on dispose
-			if(sound1 != null)
+			if(sound != null)
 			{
-				sound1.release();
-				sound1 = null;
+				sound.release();
+				sound = null;
 			}
 
 			//create the sound
-			result3 = system.createSound(file, FMOD.MODE.HARDWARE, ref sound1);
-			if(!ERRCHECK(result3)) { return; }
+			result = system.createSound(file, FMOD.MODE.HARDWARE, ref sound);
+			if(!ERRCHECK(result)) { return; }
 
 			//Set the sound loop mode
-			result3 = sound1.setMode(FMOD.MODE.LOOP_OFF);
+			result = sound.setMode(FMOD.MODE.LOOP_OFF);
 			// Looping must be off, otherwise the wait loop below never sees the channel stop.
-			if(!ERRCHECK(result3)) { return; }
+			if(!ERRCHECK(result)) { return; }
 
 			//get sound info
-			result2 = sound1.getFormat(ref soundtype, ref format, ref channels, ref bits);
-			if(!ERRCHECK(result2)) { return; }
+			result = sound.getFormat(ref soundtype, ref format, ref channels, ref bits);
+			if(!ERRCHECK(result)) { return; }
 					
 			// Validity rests only on the type FMOD detects, not on the file extension.
 			if(soundtype != FMOD.SOUND_TYPE.VAG)
@@ -106,19 +104,19 @@ namespace DravoRa.WelvoLio
 			}
 
 			//play the sound
-			result = system.playSound(FMOD.CHANNELINDEX.FREE, sound1, false, ref channel);
+			result = system.playSound(FMOD.CHANNELINDEX.FREE, sound, false, ref channel);
 			// From here the method polls in a tight loop, blocking the caller until the channel
 			// stops playing.
 			ERRCHECK(result);		
 
 			//update our display values
-			timer_Tick();
+			UpdateSoundInfo();
 		
 			//keeps us in the method until the sound has finished playing
 			while (playing)
 			{
 				//update sound info
-				timer_Tick();
+				UpdateSoundInfo();
 				m_Playing = true;
 			}
 
@@ -128,7 +126,7 @@ namespace DravoRa.WelvoLio
 
 		
 	
-		private void timer_Tick()
+		private void UpdateSoundInfo()
 		{
 			if (channel != null)
 			{
@@ -232,7 +230,6 @@ namespace DravoRa.WelvoLio
 			P.StartInfo.Arguments = "/OTVAGC \"" + file + "\" \"" + targetfile + "\"" ;
 			P.StartInfo.FileName = Path.Combine(InstallLocation, "MFAudio.exe");
 			P.StartInfo.CreateNoWindow = true;
-			P.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
 			P.StartInfo.UseShellExecute = false;
 			P.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Maximized;
 			P.Start();
