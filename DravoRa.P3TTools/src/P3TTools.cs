@@ -14,7 +14,7 @@ namespace DravoRa.P3TTools
 			string tempdir = Helpers.CreateTempFolder();
 			// The extractor is expected to create this folder. Its presence is the only sign of
 			// progress checked while waiting.
-			string tempdir_2 = Path.Combine(tempdir, "extracted.temp.p3t");
+			string extractedDir = Path.Combine(tempdir, "extracted.temp.p3t");
 
 			Helpers.WriteCompilerFiles(tempdir, false);
 			int i = 1;
@@ -46,7 +46,7 @@ namespace DravoRa.P3TTools
 				{
 					// If the extractor is still running after a wait and has not yet created the
 					// extracted folder, it is taken as stalled and killed at once.
-					if (Directory.Exists(tempdir_2) == false)
+					if (Directory.Exists(extractedDir) == false)
 					{
 						myProcess.Kill();
 						Wait = false;
@@ -94,17 +94,13 @@ namespace DravoRa.P3TTools
 			    myProcess.Start();
 			    myProcess.WaitForExit();
 
-			    if ((myProcess.ExitCode != 0))
+			    if (myProcess.ExitCode != 0)
 			    {
 				    MessageBox.Show("An error has occured");
 			    }
 
 			    if (Directory.Exists(tempdir))
 				    Directory.Delete(tempdir, true);
-		    }
-		    catch (Exception)
-            {
-			    throw;
 		    }
 		    finally
             {
@@ -142,7 +138,7 @@ namespace DravoRa.P3TTools
 
 				// Both variants are written under the same name, library.zip, so one temp folder
 				// holds only one of them.
-				if (comp == true)
+				if (comp)
 					library = asm.GetManifestResourceStream("DravoRa.P3TTools.Resources.library_comp.zip");
 				else
 					library = asm.GetManifestResourceStream("DravoRa.P3TTools.Resources.library_decomp.zip");
