@@ -8,7 +8,7 @@ using Xunit;
 namespace PS3ThemeBuilder.Tests
 {
 	/// <summary>
-	/// The jobs of 001, 002 and 003 through their own calls: WAV conversion, the temp folders, and
+	/// The jobs of DravoRa.WelvoLio, DravoRa.P3TDecomp and DravoRa.P3TTools through their own calls: WAV conversion, the temp folders, and
 	/// compiling and unpacking a theme. No call here may reach a MessageBox.
 	/// </summary>
 	public class LibraryTests : IDisposable

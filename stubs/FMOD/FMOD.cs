@@ -1,5 +1,5 @@
 // Stand-in for the FMOD Ex audio engine (its C# wrapper and the native library behind it).
-// Only the members that 001's VAGTools calls. No sound device: createSound reads the file,
+// Only the members that DravoRa.WelvoLio's VAGTools calls. No sound device: createSound reads the file,
 // knows a PS VAG clip by its "VAGp" header, and takes the clip's length from the header's
 // data size and sample rate; a channel "plays" for that length on the clock.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for MFAudio.exe, the WAV to VAG converter that 001's VAGTools.WavToVag runs.
+// Stand-in for MFAudio.exe, the WAV to VAG converter that DravoRa.WelvoLio's VAGTools.WavToVag runs.
 // Only the call VAGTools makes: MFAudio.exe /OTVAGC "in.wav" "out.vag" turns a 16-bit PCM WAV
 // (channels mixed to mono) into a VAG: a 48-byte "VAGp" header with big-endian fields, then
 // 16-byte PS-ADPCM blocks of 28 samples each, the last one carrying the end flag.

@@ -1,4 +1,4 @@
-// Stand-in for p3tcompiler.new.exe, the PS3 theme compiler that 003's Compiler.CompileTheme runs.
+// Stand-in for p3tcompiler.new.exe, the PS3 theme compiler that DravoRa.P3TTools' Compiler.CompileTheme runs.
 // A plain stand-in, not the real .p3t format: p3tcompiler.new.exe "<dir>/<name>.xml" writes
 // <dir>/<name>.p3t, a zip container holding the theme XML first and then every file the XML
 // names (paths relative to the XML's folder). Bad XML or a missing file: a message on stderr

@@ -1,4 +1,4 @@
-// Stand-in for p3textractor.exe, the PS3 theme extractor that 002's and 003's UnpackTheme run.
+// Stand-in for p3textractor.exe, the PS3 theme extractor that DravoRa.P3TDecomp's and DravoRa.P3TTools' UnpackTheme run.
 // Reads the container the P3TCompiler stand-in writes: run in a folder holding temp.p3t with the
 // argument temp.p3t, it writes extracted.temp.p3t/temp.p3t.xml (the theme XML, the first entry)
 // and the theme's files beside it. Bad input: a message on stderr and a non-zero exit code.

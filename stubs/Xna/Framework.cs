@@ -1,5 +1,5 @@
 // Stand-in for the Microsoft XNA Framework (Microsoft.Xna.Framework and its Game assembly): only
-// what the simulator (006) calls. Game.Run opens a WinForms form whose timer calls Update and then
+// what the simulator (DravoRa.XMS) calls. Game.Run opens a WinForms form whose timer calls Update and then
 // Draw; Draw paints into a back buffer bitmap that the form shows. An exception in Update or Draw
 // closes the form and is thrown again from Run.
 using System;
