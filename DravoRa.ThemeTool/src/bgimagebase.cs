@@ -44,7 +44,7 @@ namespace DravoRa.ThemeTool {
 
 		public int IndexOf( string value )
 		{
-			foreach(bgimage ban in List)
+			foreach(bgimage item in List)
 			{
 			}
 			return -1;

@@ -37,19 +37,19 @@ namespace DravoRa.ThemeTool {
 		/// </summary>
 		public int Add( icon value )
 		{
-			bool bFound = true;
+			bool bNotFound = true;
 			int count = 0;
-			foreach(icon ban in this)
+			foreach(icon item in this)
 			{
-				if(ban.id==value.id)
+				if(item.id==value.id)
 				{
-					bFound=false;
+					bNotFound=false;
 					break;
 				}
                 count++;
 			}
 			
-			if(bFound)
+			if(bNotFound)
 			{
 				return( List.Add( value ) );
 			}
@@ -70,9 +70,9 @@ namespace DravoRa.ThemeTool {
 		public int IndexOf( string value )
 		{
 			int count = 0;
-			foreach(icon ban in List)
+			foreach(icon item in List)
 			{
-				if(ban.id==value)
+				if(item.id==value)
 				{
 					return count;
 				}

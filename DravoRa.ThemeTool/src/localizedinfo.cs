@@ -6,10 +6,10 @@ namespace DravoRa.ThemeTool {
 	[Serializable()]
 	public class localizedinfo : CollectionBase  {
 		
-		public bool Exists(string id) {
+		public bool Exists(string locale) {
 			foreach(locinfo item in this)
 			{
-				if(item.locale==id)
+				if(item.locale==locale)
 				{
 					return true;
 				}
@@ -30,11 +30,11 @@ namespace DravoRa.ThemeTool {
 		}
 
 
-		public locinfo this[ string name ] {
+		public locinfo this[ string locale ] {
 			get {
 				foreach(locinfo item in this)
 				{
-					if(item.locale==name)
+					if(item.locale==locale)
 					{
 						return item;
 					}
@@ -63,9 +63,9 @@ namespace DravoRa.ThemeTool {
 		public int IndexOf( string value )
 		{
 			int count = 0;
-			foreach(locinfo ban in List)
+			foreach(locinfo item in List)
 			{
-				if(ban.name==value)
+				if(item.name==value)
 				{
 					return count;
 				}

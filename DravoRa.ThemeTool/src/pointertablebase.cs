@@ -47,9 +47,9 @@ namespace DravoRa.ThemeTool {
 		public int IndexOf( string value )
 		{
 			int count = 0;
-			foreach(pointer ban in List)
+			foreach(pointer item in List)
 			{
-				if(ban.id==value)
+				if(item.id==value)
 				{
 					return count;
 				}

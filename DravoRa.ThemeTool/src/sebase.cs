@@ -48,9 +48,9 @@ namespace DravoRa.ThemeTool {
 		public int IndexOf( string value )
 		{
 			int count = 0;
-			foreach(se ban in List)
+			foreach(se item in List)
 			{
-				if(ban.id==value)
+				if(item.id==value)
 				{
 					return count;
 				}
