@@ -20,7 +20,7 @@ namespace DravoRa.XMS
         /// </summary>
         private MenuItems m_SubMenu = new MenuItems();
         private int m_Index;
-        private string m_Image;
+        private string m_MenuIcon;
         private ItemType m_itemType;
         private string m_MenuText;
         private string m_name;
@@ -64,7 +64,7 @@ namespace DravoRa.XMS
         /// axis of the last move, snapping to the target so it never overshoots. Call once per
         /// frame; the other axis jumps straight to the target.
         /// </summary>
-        public Rectangle Postion(Direction direction, Texture2D icon)
+        public Rectangle StepPosition(Direction direction, Texture2D icon)
         {
 
             // Up steps Y by +30 per call, so from Y 100 toward 190 it draws 130, 160, 190 and then
@@ -141,8 +141,8 @@ namespace DravoRa.XMS
         }
         public string MenuIcon
         {
-            get { return m_Image; }
-            set { m_Image = value; }
+            get { return m_MenuIcon; }
+            set { m_MenuIcon = value; }
         }
         public ItemType ItemType
         {

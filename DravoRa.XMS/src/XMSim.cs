@@ -83,7 +83,7 @@ namespace DravoRa.XMS
             m_Theme = new ThemeManager();
             m_Theme.LoadTheme(file);
             m_ThemeDirectory = Path.GetDirectoryName(Path.GetFullPath(file));
-            m_Color = Colors[Math.Max(1, Math.Min(12, m_Theme.myTheme.Color.selection)) - 1];
+            m_Color = Colors[Math.Max(1, Math.Min(Colors.Length, m_Theme.myTheme.Color.selection)) - 1];
             Setup();
         }
 
@@ -206,10 +206,10 @@ namespace DravoRa.XMS
             if (m_Background != null) m_SpriteBatch.Draw(m_Background, new Rectangle(0, 0, ScreenWidth, ScreenHeight), Color.White);
             foreach (MenuItem MI in m_MainMenu)
             {
-                DrawItem(MI, MI.Postion(m_Direction, MI.Icon));
+                DrawItem(MI, MI.StepPosition(m_Direction, MI.Icon));
                 foreach (MenuItem SubMI in MI.SubMenu)
                 {
-                    Rectangle rect = SubMI.Postion(m_Direction, SubMI.Icon);
+                    Rectangle rect = SubMI.StepPosition(m_Direction, SubMI.Icon);
                     if (MI.Location == 2) DrawItem(SubMI, rect);
                 }
             }
