@@ -1832,7 +1832,7 @@ namespace PS3ThemeManager
             // Global.m_Culture.
             Thread.CurrentThread.CurrentUICulture = Global.m_Culture;
             // This replaces the designer's language items. Positions 0..16 must match the
-            // ThemeLanguage values used by IndexToLanguage and the hard-coded indices in
+            // ThemeLanguage values used by IndexToLanguage and by
             // SelectAvailableThemeInformationItems.
             this.PopulateLanguageListbox();
 
@@ -2022,8 +2022,7 @@ namespace PS3ThemeManager
                 }
 
                 string directory = this.Decomp.UnpackTheme(filename);
-                string tempfilename = ExtractIt(filename, directory);
-                filename = tempfilename;
+                filename = ExtractIt(filename, directory);
             }
 
             // A failed extraction returns null and ends the load here, before the current theme,
@@ -2105,52 +2104,52 @@ namespace PS3ThemeManager
                 switch (entry.locale)
                 {
                     case "en":
-                        this.clbox_Language.SetItemChecked(1, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.English, true);
                         break;
                     case "jp":
-                        this.clbox_Language.SetItemChecked(2, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Japanese, true);
                         break;
                     case "fr":
-                        this.clbox_Language.SetItemChecked(3, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.French, true);
                         break;
                     case "es":
-                        this.clbox_Language.SetItemChecked(4, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Spanish, true);
                         break;
                     case "de":
-                        this.clbox_Language.SetItemChecked(5, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.German, true);
                         break;
                     case "it":
-                        this.clbox_Language.SetItemChecked(6, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Italian, true);
                         break;
                     case "nl":
-                        this.clbox_Language.SetItemChecked(7, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Dutch, true);
                         break;
                     case "pt":
-                        this.clbox_Language.SetItemChecked(8, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Portuguese, true);
                         break;
                     case "ru":
-                        this.clbox_Language.SetItemChecked(9, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Russian, true);
                         break;
                     case "ko":
-                        this.clbox_Language.SetItemChecked(10, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Korean, true);
                         break;
                     case "zh_t":
-                        this.clbox_Language.SetItemChecked(11, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.ChineseTraditional, true);
                         break;
                     case "zh_s":
-                        this.clbox_Language.SetItemChecked(12, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.ChineseSimplified, true);
                         break;
                     case "fi":
-                        this.clbox_Language.SetItemChecked(13, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Finnish, true);
                         break;
                     case "sv":
-                        this.clbox_Language.SetItemChecked(14, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Swedish, true);
                         break;
                     case "da":
-                        this.clbox_Language.SetItemChecked(15, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Danish, true);
                         break;
                     case "no":
-                        this.clbox_Language.SetItemChecked(16, true);
+                        this.clbox_Language.SetItemChecked((int)ThemeLanguage.Norwegian, true);
                         break;
                 }
             }
@@ -2517,45 +2516,45 @@ namespace PS3ThemeManager
 
         private void ThemeColorToUI()
         {
-            // Each ColorNN value must equal NN, because the click handlers pass literal 1..12 to
+            // Each ColorNN value must equal NN, the colour selection the click handlers pass to
             // SetThemeColor, which switches on the same enum. A selection outside 1..12 leaves the
             // preview colours unchanged.
             switch (this.themeManager.myTheme.Color.selection)
             {
-                case ((int)Colors.Color01):
+                case (int)Colors.Color01:
                     this.Color01_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color02):
+                case (int)Colors.Color02:
                     this.Color02_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color03):
+                case (int)Colors.Color03:
                     this.Color03_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color04):
+                case (int)Colors.Color04:
                     this.Color04_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color05):
+                case (int)Colors.Color05:
                     this.Color05_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color06):
+                case (int)Colors.Color06:
                     this.Color06_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color07):
+                case (int)Colors.Color07:
                     this.Color07_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color08):
+                case (int)Colors.Color08:
                     this.Color08_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color09):
+                case (int)Colors.Color09:
                     this.Color09_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color10):
+                case (int)Colors.Color10:
                     this.Color10_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color11):
+                case (int)Colors.Color11:
                     this.Color11_Click(this, new EventArgs());
                     break;
-                case ((int)Colors.Color12):
+                case (int)Colors.Color12:
                     this.Color12_Click(this, new EventArgs());
                     break;
             }
@@ -2580,37 +2579,37 @@ namespace PS3ThemeManager
         {
             switch (index)
             {
-                case ((int)ThemeLanguage.English):
+                case (int)ThemeLanguage.English:
                     return "en";
-                case ((int)ThemeLanguage.Japanese):
+                case (int)ThemeLanguage.Japanese:
                     return "jp";
-                case ((int)ThemeLanguage.French):
+                case (int)ThemeLanguage.French:
                     return "fr";
-                case ((int)ThemeLanguage.Spanish):
+                case (int)ThemeLanguage.Spanish:
                     return "es";
-                case ((int)ThemeLanguage.German):
+                case (int)ThemeLanguage.German:
                     return "de";
-                case ((int)ThemeLanguage.Italian):
+                case (int)ThemeLanguage.Italian:
                     return "it";
-                case ((int)ThemeLanguage.Dutch):
+                case (int)ThemeLanguage.Dutch:
                     return "nl";
-                case ((int)ThemeLanguage.Portuguese):
+                case (int)ThemeLanguage.Portuguese:
                     return "pt";
-                case ((int)ThemeLanguage.Russian):
+                case (int)ThemeLanguage.Russian:
                     return "ru";
-                case ((int)ThemeLanguage.Korean):
+                case (int)ThemeLanguage.Korean:
                     return "ko";
-                case ((int)ThemeLanguage.ChineseTraditional):
+                case (int)ThemeLanguage.ChineseTraditional:
                     return "zh_t";
-                case ((int)ThemeLanguage.ChineseSimplified):
+                case (int)ThemeLanguage.ChineseSimplified:
                     return "zh_s";
-                case ((int)ThemeLanguage.Finnish):
+                case (int)ThemeLanguage.Finnish:
                     return "fi";
-                case ((int)ThemeLanguage.Swedish):
+                case (int)ThemeLanguage.Swedish:
                     return "sv";
-                case ((int)ThemeLanguage.Danish):
+                case (int)ThemeLanguage.Danish:
                     return "da";
-                case ((int)ThemeLanguage.Norwegian):
+                case (int)ThemeLanguage.Norwegian:
                     return "no";
                 default:
                     return "default";
@@ -2800,51 +2799,51 @@ namespace PS3ThemeManager
             this.themeManager.myTheme.Color.selection = color;
             switch (color)
             {
-                case ((int)Colors.Color01):
+                case (int)Colors.Color01:
                     this.TopImage.BackColor = this.Color01.BackColor;
                     this.BottomImage.BackColor = this.Color01.BackColor;
                     break;
-                case ((int)Colors.Color02):
+                case (int)Colors.Color02:
                     this.TopImage.BackColor = this.Color02.BackColor;
                     this.BottomImage.BackColor = this.Color02.BackColor;
                     break;
-                case ((int)Colors.Color03):
+                case (int)Colors.Color03:
                     this.TopImage.BackColor = this.Color03.BackColor;
                     this.BottomImage.BackColor = this.Color03.BackColor;
                     break;
-                case ((int)Colors.Color04):
+                case (int)Colors.Color04:
                     this.TopImage.BackColor = this.Color04.BackColor;
                     this.BottomImage.BackColor = this.Color04.BackColor;
                     break;
-                case ((int)Colors.Color05):
+                case (int)Colors.Color05:
                     this.TopImage.BackColor = this.Color05.BackColor;
                     this.BottomImage.BackColor = this.Color05.BackColor;
                     break;
-                case ((int)Colors.Color06):
+                case (int)Colors.Color06:
                     this.TopImage.BackColor = this.Color06.BackColor;
                     this.BottomImage.BackColor = this.Color06.BackColor;
                     break;
-                case ((int)Colors.Color07):
+                case (int)Colors.Color07:
                     this.TopImage.BackColor = this.Color07.BackColor;
                     this.BottomImage.BackColor = this.Color07.BackColor;
                     break;
-                case ((int)Colors.Color08):
+                case (int)Colors.Color08:
                     this.TopImage.BackColor = this.Color08.BackColor;
                     this.BottomImage.BackColor = this.Color08.BackColor;
                     break;
-                case ((int)Colors.Color09):
+                case (int)Colors.Color09:
                     this.TopImage.BackColor = this.Color09.BackColor;
                     this.BottomImage.BackColor = this.Color09.BackColor;
                     break;
-                case ((int)Colors.Color10):
+                case (int)Colors.Color10:
                     this.TopImage.BackColor = this.Color10.BackColor;
                     this.BottomImage.BackColor = this.Color10.BackColor;
                     break;
-                case ((int)Colors.Color11):
+                case (int)Colors.Color11:
                     this.TopImage.BackColor = this.Color11.BackColor;
                     this.BottomImage.BackColor = this.Color11.BackColor;
                     break;
-                case ((int)Colors.Color12):
+                case (int)Colors.Color12:
                     this.TopImage.BackColor = this.Color12.BackColor;
                     this.BottomImage.BackColor = this.Color12.BackColor;
                     break;
@@ -3022,7 +3021,7 @@ namespace PS3ThemeManager
                 return;
             }
 
-            if ((int)imageType == (int)MyImageTypes.BackGroundHD)
+            if (imageType == MyImageTypes.BackGroundHD)
             {
                 if (!ValidateImage(file, 1920, 1080))
                 {
@@ -3297,62 +3296,62 @@ namespace PS3ThemeManager
 
         private void Color01_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(1);
+            this.SetThemeColor((int)Colors.Color01);
         }
 
         private void Color02_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(2);
+            this.SetThemeColor((int)Colors.Color02);
         }
 
         private void Color03_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(3);
+            this.SetThemeColor((int)Colors.Color03);
         }
 
         private void Color04_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(4);
+            this.SetThemeColor((int)Colors.Color04);
         }
 
         private void Color05_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(5);
+            this.SetThemeColor((int)Colors.Color05);
         }
 
         private void Color06_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(6);
+            this.SetThemeColor((int)Colors.Color06);
         }
 
         private void Color07_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(7);
+            this.SetThemeColor((int)Colors.Color07);
         }
 
         private void Color08_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(8);
+            this.SetThemeColor((int)Colors.Color08);
         }
 
         private void Color09_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(9);
+            this.SetThemeColor((int)Colors.Color09);
         }
 
         private void Color10_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(10);
+            this.SetThemeColor((int)Colors.Color10);
         }
 
         private void Color11_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(11);
+            this.SetThemeColor((int)Colors.Color11);
         }
 
         private void Color12_Click(object sender, EventArgs e)
         {
-            this.SetThemeColor(12);
+            this.SetThemeColor((int)Colors.Color12);
         }
 
         private void buttonGenerateTheme_Click(object sender, EventArgs e)
@@ -3621,22 +3620,22 @@ namespace PS3ThemeManager
             string y = this.PointerYnumericUpDown.Value.ToString();
             switch ((Pointers)index)
                 {
-                    case (Pointers.ArrowPointer):
+                    case Pointers.ArrowPointer:
                         this.themeManager.myTheme.PointerTable.SetPointerOffsets(DravoRa.ThemeTool.Pointers.ArrowPointer, x, y);
                         break;
-                    case (Pointers.FingerPointer):
+                    case Pointers.FingerPointer:
                         this.themeManager.myTheme.PointerTable.SetPointerOffsets(DravoRa.ThemeTool.Pointers.FingerPointer, x, y);
                         break;
-                    case (Pointers.ClickPointer):
+                    case Pointers.ClickPointer:
                         this.themeManager.myTheme.PointerTable.SetPointerOffsets(DravoRa.ThemeTool.Pointers.ClickPointer, x, y);
                         break;
-                    case (Pointers.PenPointer):
+                    case Pointers.PenPointer:
                         this.themeManager.myTheme.PointerTable.SetPointerOffsets(DravoRa.ThemeTool.Pointers.PenPointer, x, y);
                         break;
-                    case (Pointers.HandPointer):
+                    case Pointers.HandPointer:
                         this.themeManager.myTheme.PointerTable.SetPointerOffsets(DravoRa.ThemeTool.Pointers.HandPointer, x, y);
                         break;
-                    case (Pointers.GrabPointer):
+                    case Pointers.GrabPointer:
                         this.themeManager.myTheme.PointerTable.SetPointerOffsets(DravoRa.ThemeTool.Pointers.GrabPointer, x, y);
                         break;
                 }
@@ -3931,7 +3930,7 @@ namespace PS3ThemeManager
             this.btn_Play.Enabled = false;
             string file = this.themeManager.myTheme.SeTable.GetSound((DravoRa.ThemeTool.SoundEffects)index);
 
-            if ((string.IsNullOrEmpty(file)) || (!File.Exists(this.CurrentThemeDir + file)))
+            if (string.IsNullOrEmpty(file) || !File.Exists(this.CurrentThemeDir + file))
             {
                 this.btn_Play.Enabled = true;
                 return;
