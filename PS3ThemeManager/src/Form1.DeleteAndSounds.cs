@@ -19,9 +19,9 @@ namespace PS3ThemeManager {
         /// </summary>
         private void DeleteBottomIcon(int menu) {
             this.BottomImage.Image = null;
-            switch (((TopMenu)menu)) {
+            switch ((TopMenu)menu) {
                 case TopMenu.User: {
-                    switch (((UserMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((UserMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case UserMenu.CreateNewUser: {
                             this.CurrentTheme.CreateNewUserIcon = null;
                             break;
@@ -30,7 +30,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Settings: {
-                    switch (((SettingsMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((SettingsMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case SettingsMenu.SystemUpdate: {
                             this.CurrentTheme.SystemUpdateIcon = null;
                             break;
@@ -99,7 +99,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Photo: {
-                    switch (((PhotoMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((PhotoMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case PhotoMenu.DefaultPhotoFile: {
                             this.CurrentTheme.DefaultPhotoFileIcon = null;
                             break;
@@ -112,7 +112,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Music: {
-                    switch (((MusicMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((MusicMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case MusicMenu.DefaultMusicFile: {
                             this.CurrentTheme.DefaultMusicFileIcon = null;
                             break;
@@ -125,7 +125,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Video: {
-                    switch (((VideoMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((VideoMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case VideoMenu.DefaultVideoFile: {
                             this.CurrentTheme.DefaultVideoFileIcon = null;
                             break;
@@ -138,7 +138,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Game: {
-                    switch (((GameMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((GameMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case GameMenu.GameDataUtility: {
                             this.CurrentTheme.GameDataUtilityIcon = null;
                             break;
@@ -159,7 +159,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Network: {
-                    switch (((NetworkMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((NetworkMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case NetworkMenu.OnlineInstructionManual: {
                             this.CurrentTheme.OnlineManualIcon = null;
                             break;
@@ -180,7 +180,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.Friends: {
-                    switch (((FriendsMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((FriendsMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case FriendsMenu.BlockList: {
                             this.CurrentTheme.BlockListIcon = null;
                             break;
@@ -225,7 +225,7 @@ namespace PS3ThemeManager {
                     break;
                 }
                 case TopMenu.General: {
-                    switch (((GeneralMenu)this.SubLevelIconListbox.SelectedIndex)) {
+                    switch ((GeneralMenu)this.SubLevelIconListbox.SelectedIndex) {
                         case GeneralMenu.SearchMediaServers: {
                             this.CurrentTheme.SearchMediaServersIcon = null;
                             break;
@@ -311,7 +311,7 @@ namespace PS3ThemeManager {
         /// </summary>
         private void DeletePointerIcon(int pointer) {
             this.pictureBoxPointer.Image = null;
-            switch (((Pointers)pointer)) {
+            switch ((Pointers)pointer) {
                 case Pointers.ArrowPointer: {
                     this.CurrentTheme.ArrowPointerTheme.Source = "";
                     this.CurrentTheme.ArrowPointerTheme.LocX = "";
@@ -391,7 +391,7 @@ namespace PS3ThemeManager {
                 // The file is copied before the bare name is stored, so the theme never names a
                 // file that was not copied.
                 this.CopyFileToThemeDir(this.openFileDialog.FileName);
-                switch (((SoundEffects)item)) {
+                switch ((SoundEffects)item) {
                     case SoundEffects.SeQuestion:
                         this.CurrentTheme.SEQuestion = source;
                         break;
@@ -422,12 +422,12 @@ namespace PS3ThemeManager {
 
         /// <summary>
         /// Sums the sizes of the distinct sound-effect files and shows what is left of the
-        /// 0x40000-byte (262144) budget.
+        /// 262144-byte budget.
         /// </summary>
         private void GetRemainingSEBytes() {
             // Reset first so the bar does not keep an old total if the sum below fails.
             this.progressBar2.Value = 0;
-            int num = 0;
+            int total = 0;
             // Keyed by file name so a file used by several effects is counted once. SortedList.Add
             // throws on a duplicate key, hence the ContainsKey checks. The first Add needs none
             // because the list is still empty.
@@ -453,14 +453,14 @@ namespace PS3ThemeManager {
                 // CurrentThemeDir, which ends with a separator.
                 if (File.Exists(path)) {
                     FileInfo info = new FileInfo(path);
-                    num += (int)info.Length;
+                    total += (int)info.Length;
                 }
             }
             // Example: files of 100000 and 50000 bytes leave 262144 - 150000 = 112144. The result
             // goes negative when the total exceeds the budget.
-            this.seRemaining = 0x40000 - num;
+            this.seRemaining = 262144 - total;
             // Over the budget the bar stops at its end (Maximum is 262144).
-            this.progressBar2.Value = Math.Min(num, this.progressBar2.Maximum);
+            this.progressBar2.Value = Math.Min(total, this.progressBar2.Maximum);
             this.label3.Text = this.seRemaining.ToString();
         }
 
@@ -471,7 +471,7 @@ namespace PS3ThemeManager {
         private void SetSoundEffectTextbox(int item) {
             // Cleared first, so an index of -1 or one with no case leaves the box empty.
             this.tb_SoundEffect.Text = "";
-            switch (((SoundEffects)item)) {
+            switch ((SoundEffects)item) {
                 case SoundEffects.SeQuestion: {
                     if (this.CurrentTheme.SEQuestion != null) {
                         // Shows only the file name after the last backslash. A value with no
@@ -516,7 +516,7 @@ namespace PS3ThemeManager {
         /// are skipped by GetRemainingSEBytes and shown as blank in the text box.
         /// </summary>
         private void DeleteSoundEffect(int item) {
-            switch (((SoundEffects)item)) {
+            switch ((SoundEffects)item) {
                 case SoundEffects.SeQuestion:
                     this.CurrentTheme.SEQuestion = "";
                     break;

@@ -638,7 +638,7 @@ namespace PS3ThemeManager
             this.PointerYnumericUpDown.Name = "PointerYnumericUpDown";
             this.PointerYnumericUpDown.Size = new System.Drawing.Size(41, 20);
             this.PointerYnumericUpDown.TabIndex = 38;
-            this.PointerYnumericUpDown.ValueChanged += new System.EventHandler(this.numericUpDown2_ValueChanged);
+            this.PointerYnumericUpDown.ValueChanged += new System.EventHandler(this.PointerYnumericUpDown_ValueChanged);
             // 
             // PointerXnumericUpDown
             // 
@@ -651,7 +651,7 @@ namespace PS3ThemeManager
             this.PointerXnumericUpDown.Name = "PointerXnumericUpDown";
             this.PointerXnumericUpDown.Size = new System.Drawing.Size(41, 20);
             this.PointerXnumericUpDown.TabIndex = 37;
-            this.PointerXnumericUpDown.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.PointerXnumericUpDown.ValueChanged += new System.EventHandler(this.PointerXnumericUpDown_ValueChanged);
             // 
             // pictureBoxPoint
             // 
@@ -688,7 +688,7 @@ namespace PS3ThemeManager
             this.buttonPointerBrowse.TabIndex = 25;
             this.buttonPointerBrowse.Text = "Browse...";
             this.buttonPointerBrowse.UseVisualStyleBackColor = true;
-            this.buttonPointerBrowse.Click += new System.EventHandler(this.button2_Click);
+            this.buttonPointerBrowse.Click += new System.EventHandler(this.buttonPointerBrowse_Click);
             // 
             // pictureBoxPointer
             // 
@@ -737,7 +737,7 @@ namespace PS3ThemeManager
             this.FontListBox.Name = "FontListBox";
             this.FontListBox.Size = new System.Drawing.Size(190, 43);
             this.FontListBox.TabIndex = 2;
-            this.FontListBox.SelectedIndexChanged += new System.EventHandler(this.listBox2_SelectedIndexChanged_1);
+            this.FontListBox.SelectedIndexChanged += new System.EventHandler(this.FontListBox_SelectedIndexChanged);
             // 
             // groupBoxThemeColor
             // 
@@ -965,7 +965,7 @@ namespace PS3ThemeManager
             this.SubLevelIconListbox.Name = "SubLevelIconListbox";
             this.SubLevelIconListbox.Size = new System.Drawing.Size(156, 160);
             this.SubLevelIconListbox.TabIndex = 3;
-            this.SubLevelIconListbox.SelectedIndexChanged += new System.EventHandler(this.listBox2_SelectedIndexChanged);
+            this.SubLevelIconListbox.SelectedIndexChanged += new System.EventHandler(this.SubLevelIconListbox_SelectedIndexChanged);
             // 
             // LabelSubmenuIcons
             // 
@@ -992,7 +992,7 @@ namespace PS3ThemeManager
             this.ListboxMainMenuIcons.Name = "ListboxMainMenuIcons";
             this.ListboxMainMenuIcons.Size = new System.Drawing.Size(156, 160);
             this.ListboxMainMenuIcons.TabIndex = 0;
-            this.ListboxMainMenuIcons.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.ListboxMainMenuIcons.SelectedIndexChanged += new System.EventHandler(this.ListboxMainMenuIcons_SelectedIndexChanged);
             // 
             // tabPage2
             // 
@@ -1244,7 +1244,7 @@ namespace PS3ThemeManager
             this.ButtonExtractP3T.TabIndex = 2;
             this.ButtonExtractP3T.Text = "Extract P3T";
             this.ButtonExtractP3T.UseVisualStyleBackColor = true;
-            this.ButtonExtractP3T.Click += new System.EventHandler(this.button1_Click_1);
+            this.ButtonExtractP3T.Click += new System.EventHandler(this.ButtonExtractP3T_Click);
             // 
             // GroupBoxMoveToMemoryStick
             // 
@@ -1290,7 +1290,7 @@ namespace PS3ThemeManager
             this.ButtonMoveToDrive.TabIndex = 4;
             this.ButtonMoveToDrive.Text = "Move to selected drive";
             this.ButtonMoveToDrive.UseVisualStyleBackColor = true;
-            this.ButtonMoveToDrive.Click += new System.EventHandler(this.button3_Click_1);
+            this.ButtonMoveToDrive.Click += new System.EventHandler(this.ButtonMoveToDrive_Click);
             // 
             // LabelSelectTheme
             // 
@@ -1443,7 +1443,7 @@ namespace PS3ThemeManager
             this.TestDriveButton.TabIndex = 30;
             this.TestDriveButton.Text = "Test Drive";
             this.TestDriveButton.UseVisualStyleBackColor = true;
-            this.TestDriveButton.Click += new System.EventHandler(this.button1_Click);
+            this.TestDriveButton.Click += new System.EventHandler(this.TestDriveButton_Click);
             // 
             // buttonGenerateTheme
             // 
@@ -1475,7 +1475,7 @@ namespace PS3ThemeManager
             this.buttonSaveTheme.TabIndex = 20;
             this.buttonSaveTheme.Text = "Save Theme";
             this.buttonSaveTheme.UseVisualStyleBackColor = true;
-            this.buttonSaveTheme.Click += new System.EventHandler(this.button3_Click);
+            this.buttonSaveTheme.Click += new System.EventHandler(this.buttonSaveTheme_Click);
             // 
             // buttonNewTheme
             // 

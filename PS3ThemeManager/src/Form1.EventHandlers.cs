@@ -10,8 +10,8 @@ using Pointers = DravoRa.ThemeTool.Pointers;
   public partial class Form1 : Form
   {
     /// <summary>
-    /// ItemCheck fires before the box changes, so CurrentValue is still the old state. A value of 0
-    /// (Unchecked) means the item is being ticked and gets its language; any other value means it
+    /// ItemCheck fires before the box changes, so CurrentValue is still the old state. Unchecked
+    /// means the item is being ticked and gets its language; any other value means it
     /// is being cleared and falls back to DEFAULT. ThemeInfo is indexed by list position, so the
     /// list order must match this mapping.
     /// </summary>
@@ -23,7 +23,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         e.NewValue = e.CurrentValue;
       }
-      if (e.Index == 1 && (int) e.CurrentValue == 0)
+      if (e.Index == 1 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.English;
         return;
@@ -32,7 +32,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 2 && (int) e.CurrentValue == 0)
+      if (e.Index == 2 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Japanese;
       }
@@ -40,7 +40,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 3 && (int) e.CurrentValue == 0)
+      if (e.Index == 3 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.French;
         return;
@@ -49,7 +49,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 4 && (int) e.CurrentValue == 0)
+      if (e.Index == 4 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Spanish;
       }
@@ -57,7 +57,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 5 && (int) e.CurrentValue == 0)
+      if (e.Index == 5 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.German;
         return;
@@ -66,7 +66,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 6 && (int) e.CurrentValue == 0)
+      if (e.Index == 6 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Italian;
       }
@@ -74,7 +74,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 7 && (int) e.CurrentValue == 0)
+      if (e.Index == 7 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Dutch;
         return;
@@ -83,7 +83,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 8 && (int) e.CurrentValue == 0)
+      if (e.Index == 8 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Portuguese;
       }
@@ -91,7 +91,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 9 && (int) e.CurrentValue == 0)
+      if (e.Index == 9 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Russian;
         return;
@@ -100,7 +100,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 10 && (int) e.CurrentValue == 0)
+      if (e.Index == 10 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Korean;
       }
@@ -108,7 +108,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 11 && (int) e.CurrentValue == 0)
+      if (e.Index == 11 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.ChineseTraditional;
         return;
@@ -117,7 +117,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 12 && (int) e.CurrentValue == 0)
+      if (e.Index == 12 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.ChineseSimplified;
       }
@@ -125,7 +125,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 13 && (int) e.CurrentValue == 0)
+      if (e.Index == 13 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Finnish;
         return;
@@ -134,7 +134,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 14 && (int) e.CurrentValue == 0)
+      if (e.Index == 14 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Swedish;
       }
@@ -142,7 +142,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 15 && (int) e.CurrentValue == 0)
+      if (e.Index == 15 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Danish;
         return;
@@ -151,7 +151,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.DEFAULT;
       }
-      if (e.Index == 16 && (int) e.CurrentValue == 0)
+      if (e.Index == 16 && e.CurrentValue == CheckState.Unchecked)
       {
         this.CurrentTheme.ThemeInfo[e.Index].Lang = ThemeLanguage.Norwegian;
       }
@@ -202,7 +202,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       }
       // The preview is offset from the stored position. For example, X 10 and Y 20 place the
       // picture box at (72, 33).
-      this.pictureBoxPoint.Location = new Point( LocX + 0x3e, LocY + 13);
+      this.pictureBoxPoint.Location = new Point( LocX + 62, LocY + 13);
       this.PointerChanging = false;
     }
 
@@ -276,8 +276,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
         string extractor = WorkingDir + @"External\p3textractor.exe";
         // The extractor is checked before the file dialog opens, so the user is never asked for a
         // file that cannot be extracted. WorkingDir must end with a separator.
-        bool x = File.Exists(extractor);
-        if (!x)
+        if (!File.Exists(extractor))
         {
             Global.ShowError(ErrorMessage.MissingP3textractor);
             return;
@@ -296,62 +295,62 @@ using Pointers = DravoRa.ThemeTool.Pointers;
     /// </summary>
     private void Color01_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(1);
+      this.SetThemeColor((int)Colors.Color01);
     }
 
     private void Color02_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(2);
+      this.SetThemeColor((int)Colors.Color02);
     }
 
     private void Color03_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(3);
+      this.SetThemeColor((int)Colors.Color03);
     }
 
     private void Color04_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(4);
+      this.SetThemeColor((int)Colors.Color04);
     }
 
     private void Color05_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(5);
+      this.SetThemeColor((int)Colors.Color05);
     }
 
     private void Color06_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(6);
+      this.SetThemeColor((int)Colors.Color06);
     }
 
     private void Color07_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(7);
+      this.SetThemeColor((int)Colors.Color07);
     }
 
     private void Color08_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(8);
+      this.SetThemeColor((int)Colors.Color08);
     }
 
     private void Color09_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(9);
+      this.SetThemeColor((int)Colors.Color09);
     }
 
     private void Color10_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(10);
+      this.SetThemeColor((int)Colors.Color10);
     }
 
     private void Color11_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(11);
+      this.SetThemeColor((int)Colors.Color11);
     }
 
     private void Color12_Click(object sender, EventArgs e)
     {
-      this.SetThemeColor(12);
+      this.SetThemeColor((int)Colors.Color12);
     }
 
     private void buttonGenerateTheme_Click(object sender, EventArgs e)
@@ -365,12 +364,12 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       this.ShowPreview();
     }
 
-    private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+    private void ListboxMainMenuIcons_SelectedIndexChanged(object sender, EventArgs e)
     {
       this.TopLevelListboxChanged(this.ListboxMainMenuIcons.SelectedIndex);
     }
 
-    private void listBox2_SelectedIndexChanged(object sender, EventArgs e)
+    private void SubLevelIconListbox_SelectedIndexChanged(object sender, EventArgs e)
     {
       this.LoadSubIcon(this.ListboxMainMenuIcons.SelectedIndex);
     }
@@ -395,7 +394,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       this.CreateNewTheme();
     }
 
-    private void button3_Click(object sender, EventArgs e)
+    private void buttonSaveTheme_Click(object sender, EventArgs e)
     {
       this.SaveThemeText();
       this.SaveXML();
@@ -497,22 +496,22 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       this.SaveThemeText();
     }
 
-    private void listBox2_SelectedIndexChanged_1(object sender, EventArgs e)
+    private void FontListBox_SelectedIndexChanged(object sender, EventArgs e)
     {
       CurrentTheme.FontSelection = FontListBox.SelectedIndex;
     }
 
-    private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+    private void PointerXnumericUpDown_ValueChanged(object sender, EventArgs e)
     {
       this.SetPointer((int) this.PointerXnumericUpDown.Value, (int) this.PointerYnumericUpDown.Value,this.PointersListbox.SelectedIndex);
     }
 
-    private void numericUpDown2_ValueChanged(object sender, EventArgs e)
+    private void PointerYnumericUpDown_ValueChanged(object sender, EventArgs e)
     {
       this.SetPointer((int) this.PointerXnumericUpDown.Value, (int) this.PointerYnumericUpDown.Value,this.PointersListbox.SelectedIndex);
     }
 
-    private void button2_Click(object sender, EventArgs e)
+    private void buttonPointerBrowse_Click(object sender, EventArgs e)
     {
       this.openFileDialog.Filter = "PNG Files|*.png";
       this.SetNewPointer();
@@ -543,7 +542,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       }
     }
 
-    private void button1_Click(object sender, EventArgs e)
+    private void TestDriveButton_Click(object sender, EventArgs e)
     {
       this.TestDriveIt();
     }
@@ -586,7 +585,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
       this.CreateNewTheme();
     }
 
-    private void button1_Click_1(object sender, EventArgs e)
+    private void ButtonExtractP3T_Click(object sender, EventArgs e)
     {
       this.ExtractP3TFile();
     }
@@ -760,7 +759,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
         }
         // Only the first match is shown. Directory.GetFiles gives no order guarantee, so with
         // several preview files the choice can vary.
-        string[] files = Directory.GetFiles(@P3Tfile[UploadListBox.SelectedIndex], "preview*.png");
+        string[] files = Directory.GetFiles(P3Tfile[UploadListBox.SelectedIndex], "preview*.png");
         if (files.Length >= 1)
         {
             PB_Upload.Image = Global.GetImage(files[0]);
@@ -774,14 +773,14 @@ using Pointers = DravoRa.ThemeTool.Pointers;
         {
             return;
         }
-        string[] files = Directory.GetFiles(@P3Tfile[ThemeListBox.SelectedIndex], "preview*.png");
+        string[] files = Directory.GetFiles(P3Tfile[ThemeListBox.SelectedIndex], "preview*.png");
         if (files.Length >= 1)
         {
             CopyThemePreviewPictureBox.Image = Global.GetImage(files[0]);
         }
     }
 
-    private void button3_Click_1(object sender, EventArgs e)
+    private void ButtonMoveToDrive_Click(object sender, EventArgs e)
     {
         // The selected drive text is used as a path prefix, so it must end with a backslash.
         if (ThemeListBox.SelectedIndex >= 0 & USBDriveComboBox.SelectedIndex >= 0)
@@ -902,7 +901,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
         {
             // Only the first .p3t per folder is listed. Folders without one are skipped, which
             // keeps the list items and P3Tfile in step.
-            files = Directory.GetFiles(@file, "*.p3t");
+            files = Directory.GetFiles(file, "*.p3t");
 
             if(files.Length > 0)
             {
@@ -935,7 +934,7 @@ using Pointers = DravoRa.ThemeTool.Pointers;
         {
             // Same rules as LoadUploadListBox. Both lists share P3Tfile, so loading one
             // invalidates indexes from the other.
-            files = Directory.GetFiles(@file, "*.p3t");
+            files = Directory.GetFiles(file, "*.p3t");
 
             if(files.Length > 0)
             {

@@ -12,9 +12,9 @@ namespace PS3ThemeManager
     public partial class Form1 : Form
     {
         /// <summary>
-        /// 0x40000 is 262,144.
+        /// Bytes left of the 262144-byte sound effect budget.
         /// </summary>
-        private int seRemaining = 0x40000;
+        private int seRemaining = 262144;
         private StringCollection P3Tfile = new StringCollection();
         private XMLTools XMLtool = new XMLTools();
         private Theme CurrentTheme = new Theme();
@@ -77,16 +77,16 @@ namespace PS3ThemeManager
             try
             {
                 // Any exception ends the whole scan. Drives after that one are not listed.
-                foreach (string str in Directory.GetLogicalDrives())
+                foreach (string drive in Directory.GetLogicalDrives())
                 {
-                    DriveInfo info = new DriveInfo(str);
+                    DriveInfo info = new DriveInfo(drive);
                     // Drive letters A: and B: are left out even when reported as removable. The
                     // lower-casing makes the match case-insensitive.
-                    if (((info.DriveType == DriveType.Removable) && (str.ToLower() != @"a:\")) && (str.ToLower() != @"b:\"))
+                    if (((info.DriveType == DriveType.Removable) && (drive.ToLower() != @"a:\")) && (drive.ToLower() != @"b:\"))
                     {
                         // The item text is the drive root alone, e.g. "E:\": CopyThemeToUSB uses it as
                         // the path prefix, and OnDriveRemoved matches it against the event's drive.
-                        USBDriveComboBox.Items.Add(str);
+                        USBDriveComboBox.Items.Add(drive);
                     }
                 }
             }
@@ -254,12 +254,12 @@ namespace PS3ThemeManager
                     return;
                 }
                 // OpenFileDialog returns a full path, so a backslash is present. For
-                // C:\themes\Foo\foo.xml, num is 13 and the theme directory becomes C:\themes\Foo\.
-                int num = fileName.LastIndexOf(@"\");
+                // C:\themes\Foo\foo.xml, lastSlash is 13 and the theme directory becomes C:\themes\Foo\.
+                int lastSlash = fileName.LastIndexOf(@"\");
                 CurrentXMLFile = fileName;
                 // CurrentThemeDir must end with a backslash. Image paths are built by appending a
                 // relative file name straight to it.
-                CurrentThemeDir = fileName.Substring(0, num) + @"\";
+                CurrentThemeDir = fileName.Substring(0, lastSlash) + @"\";
                 CurrentTheme = XMLtool.LoadTheme(fileName);
                 ThemeLoaded();
             }
@@ -306,81 +306,81 @@ namespace PS3ThemeManager
                     clbLanguage.SetItemChecked(i, false);
                 }
             }
-            foreach (ThemeInformationBase base2 in CurrentTheme.ThemeInfo)
+            foreach (ThemeInformationBase info in CurrentTheme.ThemeInfo)
             {
-                if (base2.Lang == ThemeLanguage.Default)
+                if (info.Lang == ThemeLanguage.Default)
                 {
                     clbLanguage.SetItemChecked(0, true);
                     // RunOnce is cleared only when the theme has a Default-language entry.
                     RunOnce = false;
                 }
-                if (base2.Lang == ThemeLanguage.English)
+                if (info.Lang == ThemeLanguage.English)
                 {
-                    clbLanguage.SetItemChecked(1, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.English, true);
                 }
-                if (base2.Lang == ThemeLanguage.Japanese)
+                if (info.Lang == ThemeLanguage.Japanese)
                 {
-                    clbLanguage.SetItemChecked(2, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Japanese, true);
                 }
-                if (base2.Lang == ThemeLanguage.French)
+                if (info.Lang == ThemeLanguage.French)
                 {
-                    clbLanguage.SetItemChecked(3, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.French, true);
                 }
-                if (base2.Lang == ThemeLanguage.Spanish)
+                if (info.Lang == ThemeLanguage.Spanish)
                 {
-                    clbLanguage.SetItemChecked(4, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Spanish, true);
                 }
-                if (base2.Lang == ThemeLanguage.German)
+                if (info.Lang == ThemeLanguage.German)
                 {
-                    clbLanguage.SetItemChecked(5, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.German, true);
                 }
-                if (base2.Lang == ThemeLanguage.Italian)
+                if (info.Lang == ThemeLanguage.Italian)
                 {
-                    clbLanguage.SetItemChecked(6, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Italian, true);
                 }
-                if (base2.Lang == ThemeLanguage.Dutch)
+                if (info.Lang == ThemeLanguage.Dutch)
                 {
-                    clbLanguage.SetItemChecked(7, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Dutch, true);
                 }
-                if (base2.Lang == ThemeLanguage.Portuguese)
+                if (info.Lang == ThemeLanguage.Portuguese)
                 {
-                    clbLanguage.SetItemChecked(8, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Portuguese, true);
                 }
-                if (base2.Lang == ThemeLanguage.Russian)
+                if (info.Lang == ThemeLanguage.Russian)
                 {
-                    clbLanguage.SetItemChecked(9, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Russian, true);
                 }
-                if (base2.Lang == ThemeLanguage.Korean)
+                if (info.Lang == ThemeLanguage.Korean)
                 {
-                    clbLanguage.SetItemChecked(10, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Korean, true);
                 }
-                if (base2.Lang == ThemeLanguage.ChineseTraditional)
+                if (info.Lang == ThemeLanguage.ChineseTraditional)
                 {
-                    clbLanguage.SetItemChecked(11, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.ChineseTraditional, true);
                 }
-                if (base2.Lang == ThemeLanguage.ChineseSimplified)
+                if (info.Lang == ThemeLanguage.ChineseSimplified)
                 {
-                    clbLanguage.SetItemChecked(12, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.ChineseSimplified, true);
                 }
-                if (base2.Lang == ThemeLanguage.Finnish)
+                if (info.Lang == ThemeLanguage.Finnish)
                 {
-                    clbLanguage.SetItemChecked(13, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Finnish, true);
                 }
-                if (base2.Lang == ThemeLanguage.Swedish)
+                if (info.Lang == ThemeLanguage.Swedish)
                 {
-                    clbLanguage.SetItemChecked(14, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Swedish, true);
                 }
-                if (base2.Lang == ThemeLanguage.Danish)
+                if (info.Lang == ThemeLanguage.Danish)
                 {
-                    clbLanguage.SetItemChecked(15, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Danish, true);
                 }
-                if (base2.Lang == ThemeLanguage.Norwegian)
+                if (info.Lang == ThemeLanguage.Norwegian)
                 {
-                    // 0x10 is 16, the last row. Each index in this method must match the row order
+                    // Norwegian, 16, is the last row. ThemeLanguage's values must match the row order
                     // in PopulateLanguageListbox: Default is 0, English 1, and so on up to
                     // Norwegian at 16. If one list is reordered and the other is not, the wrong
                     // languages get checked.
-                    clbLanguage.SetItemChecked(0x10, true);
+                    clbLanguage.SetItemChecked((int)ThemeLanguage.Norwegian, true);
                 }
             }
             // The UI shows ThemeInfo entry 0, and the language list is focused on its first row.
@@ -423,15 +423,15 @@ namespace PS3ThemeManager
 
         private void CreateNewTheme()
         {
-            DialogNewTheme theme = new DialogNewTheme();
-            string str = theme.ShowIt(WorkingDir);
-            if (!string.IsNullOrEmpty(str))
+            DialogNewTheme dialog = new DialogNewTheme();
+            string name = dialog.ShowIt(WorkingDir);
+            if (!string.IsNullOrEmpty(name))
             {
                 EnableUI();
                 // A created theme is expected at WorkingDir\Themes\<name>\<name>.xml. A null or
                 // empty name from the dialog leaves the current theme untouched.
-                CurrentXMLFile = WorkingDir + @"Themes\" + str + @"\" + str + ".xml";
-                CurrentThemeDir = WorkingDir + @"Themes\" + str + @"\";
+                CurrentXMLFile = WorkingDir + @"Themes\" + name + @"\" + name + ".xml";
+                CurrentThemeDir = WorkingDir + @"Themes\" + name + @"\";
                 CurrentTheme = XMLtool.LoadTheme(CurrentXMLFile);
                 ThemeLoaded();
             }
@@ -506,7 +506,7 @@ namespace PS3ThemeManager
         private void PopulateBGSets()
         {
             listBoxBackGroundSets.Items.Clear();
-            foreach (BackgroundBase base2 in CurrentTheme.BackgroundItem)
+            foreach (BackgroundBase background in CurrentTheme.BackgroundItem)
             {
                 // Labels are numbered from 1 in list order, giving "Backgrounds 1", "Backgrounds
                 // 2" and so on. Row i corresponds to BackgroundItem[i], which ThemeBackgroundToUI

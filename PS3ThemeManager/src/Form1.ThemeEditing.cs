@@ -117,7 +117,7 @@ namespace PS3ThemeManager
 		bool ValidateFile(string file)
 		{
 			//Validate the file based on the schema
-			return XMLtool.ValidateTheme(file) ? true : false;
+			return XMLtool.ValidateTheme(file);
 		}
 
 		#endregion

@@ -102,14 +102,14 @@ namespace PS3ThemeManager
         }
 
         /// <summary>
-        /// foo is joined to every relative image name by plain concatenation, so it must end with a
+        /// dir is joined to every relative image name by plain concatenation, so it must end with a
         /// path separator. For example, "theme\\" + "icon.png" gives "theme\\icon.png". themedir is
         /// set first because every Create step reads it.
         /// </summary>
-        internal void ShowIt(Theme theme, string foo)
+        internal void ShowIt(Theme theme, string dir)
         {
             myTheme = theme;
-            themedir = foo;
+            themedir = dir;
 
             // The main menu must exist before DisplayMainMenu, which loads the sub menu for
             // whatever sits in slot 2. ShowDialog then blocks until Q or the close button ends the
@@ -287,8 +287,7 @@ namespace PS3ThemeManager
 
         internal Boolean FileExists(String file)
         {
-            var fileexist = File.Exists(file);
-            if (fileexist)
+            if (File.Exists(file))
             {
                 return true;
             }
@@ -307,115 +306,74 @@ namespace PS3ThemeManager
         private void CreateSubMenuItems()
         {
             //***Start of Users SubMenu***
-            var tmpAddUser = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.CreateNewUserIcon), MenuText = Global.m_ResourceManager.GetString("UserMenuCreateNewUser") };
-            AddUser = tmpAddUser;
+            AddUser = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.CreateNewUserIcon), MenuText = Global.m_ResourceManager.GetString("UserMenuCreateNewUser") };
             //***End of Users SubMenu***
 
 
             //***Start of Settings SubMenu***
-            var tmpSystemUpdate = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.SystemUpdateIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSystemUpdate") };
-            SystemUpdate = tmpSystemUpdate;
-            var tmpGameSettings = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.GameSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuGameSettings") };
-            GameSettings = tmpGameSettings;
-            var tmpBDDVDSettings = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.BDDVDSettingIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuBDDVDSettings") };
-            BDDVDSettings = tmpBDDVDSettings;
-            var tmpMusicSettings = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.MusicSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuMusicSettings") };
-            MusicSettings = tmpMusicSettings;
-            var tmpChatSettings = new MenuItem { Index = 4, MenuIcon = Global.GetImage(themedir + myTheme.ChatSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuChatSettings") };
-            ChatSettings = tmpChatSettings;
-            var tmpSystemSettings = new MenuItem { Index = 5, MenuIcon = Global.GetImage(themedir + myTheme.SystemSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSystemSettings") };
-            SystemSettings = tmpSystemSettings;
-            var tmpThemeSettings = new MenuItem { Index = 6, MenuIcon = Global.GetImage(themedir + myTheme.ThemeSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuThemeSettings") };
-            ThemeSettings = tmpThemeSettings;
-            var tmpDateTimeSettings = new MenuItem { Index = 7, MenuIcon = Global.GetImage(themedir + myTheme.DateTimeSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuDateTimeSettings") };
-            DateTimeSettings = tmpDateTimeSettings;
-            var tmpAccessorySettings = new MenuItem { Index = 8, MenuIcon = Global.GetImage(themedir + myTheme.AccessorySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuAccessorySettings") };
-            AccessorySettings = tmpAccessorySettings;
-            var tmpPrinterSettings = new MenuItem { Index = 9, MenuIcon = Global.GetImage(themedir + myTheme.PrinterSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuPrinterSettings") };
-            PrinterSettings = tmpPrinterSettings;
-            var tmpDisplaySettings = new MenuItem { Index = 10, MenuIcon = Global.GetImage(themedir + myTheme.DisplaySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuDisplaySettings") };
-            DisplaySettings = tmpDisplaySettings;
-            var tmpSoundSettings = new MenuItem { Index = 11, MenuIcon = Global.GetImage(themedir + myTheme.SoundSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSoundSettings") };
-            SoundSettings = tmpSoundSettings;
-            var tmpSecuritySettings = new MenuItem { Index = 12, MenuIcon = Global.GetImage(themedir + myTheme.SecuritySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSecuritySettings") };
-            SecuritySettings = tmpSecuritySettings;
-            var tmpRemotePlaySettings = new MenuItem { Index = 13, MenuIcon = Global.GetImage(themedir + myTheme.RemotePlaySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuRemotePlaySettings") };
-            RemotePlaySettings = tmpRemotePlaySettings;
-            var tmpNetworkSettings = new MenuItem { Index = 14, MenuIcon = Global.GetImage(themedir + myTheme.NetworkSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuNetworkSettings") };
-            NetworkSettings = tmpNetworkSettings;
+            SystemUpdate = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.SystemUpdateIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSystemUpdate") };
+            GameSettings = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.GameSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuGameSettings") };
+            BDDVDSettings = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.BDDVDSettingIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuBDDVDSettings") };
+            MusicSettings = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.MusicSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuMusicSettings") };
+            ChatSettings = new MenuItem { Index = 4, MenuIcon = Global.GetImage(themedir + myTheme.ChatSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuChatSettings") };
+            SystemSettings = new MenuItem { Index = 5, MenuIcon = Global.GetImage(themedir + myTheme.SystemSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSystemSettings") };
+            ThemeSettings = new MenuItem { Index = 6, MenuIcon = Global.GetImage(themedir + myTheme.ThemeSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuThemeSettings") };
+            DateTimeSettings = new MenuItem { Index = 7, MenuIcon = Global.GetImage(themedir + myTheme.DateTimeSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuDateTimeSettings") };
+            AccessorySettings = new MenuItem { Index = 8, MenuIcon = Global.GetImage(themedir + myTheme.AccessorySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuAccessorySettings") };
+            PrinterSettings = new MenuItem { Index = 9, MenuIcon = Global.GetImage(themedir + myTheme.PrinterSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuPrinterSettings") };
+            DisplaySettings = new MenuItem { Index = 10, MenuIcon = Global.GetImage(themedir + myTheme.DisplaySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuDisplaySettings") };
+            SoundSettings = new MenuItem { Index = 11, MenuIcon = Global.GetImage(themedir + myTheme.SoundSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSoundSettings") };
+            SecuritySettings = new MenuItem { Index = 12, MenuIcon = Global.GetImage(themedir + myTheme.SecuritySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuSecuritySettings") };
+            RemotePlaySettings = new MenuItem { Index = 13, MenuIcon = Global.GetImage(themedir + myTheme.RemotePlaySettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuRemotePlaySettings") };
+            NetworkSettings = new MenuItem { Index = 14, MenuIcon = Global.GetImage(themedir + myTheme.NetworkSettingsIcon), MenuText = Global.m_ResourceManager.GetString("SettingsMenuNetworkSettings") };
             //***End of Settings SubMenu***
 
             //***Start of Photo SubMenu***
-            var tmpDefaultPhotoFile = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.DefaultPhotoFileIcon), MenuText = Global.m_ResourceManager.GetString("PhotoMenuDefaultPhotoFile") };
-            DefaultPhotoFile = tmpDefaultPhotoFile;
+            DefaultPhotoFile = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.DefaultPhotoFileIcon), MenuText = Global.m_ResourceManager.GetString("PhotoMenuDefaultPhotoFile") };
             // This item and its file sibling use the Folder resource strings even though the
             // fields are named Album.
-            var tmpDefaultPhotoAlbum = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DefaultPhotoAlbumIcon), MenuText = Global.m_ResourceManager.GetString("PhotoMenuDefaultPhotoFolder") };
-            DefaultPhotoAlbum = tmpDefaultPhotoAlbum;
+            DefaultPhotoAlbum = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DefaultPhotoAlbumIcon), MenuText = Global.m_ResourceManager.GetString("PhotoMenuDefaultPhotoFolder") };
             //***End of Photo SubMenu***
 
             //***Start of Music SubMenu***
-            var tmpDefaultMusicFile = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.DefaultMusicFileIcon), MenuText = Global.m_ResourceManager.GetString("MusicMenuDefaultMusicFile") };
-            DefaultMusicFile = tmpDefaultMusicFile;
-            var tmpDefaultMusicAlbum = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DefaultMusicAlbumIcon), MenuText = Global.m_ResourceManager.GetString("MusicMenuDefaultMusicFolder") };
-            DefaultMusicAlbum = tmpDefaultMusicAlbum;
+            DefaultMusicFile = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.DefaultMusicFileIcon), MenuText = Global.m_ResourceManager.GetString("MusicMenuDefaultMusicFile") };
+            DefaultMusicAlbum = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DefaultMusicAlbumIcon), MenuText = Global.m_ResourceManager.GetString("MusicMenuDefaultMusicFolder") };
             //***End of Music SubMenu***
 
             //***Start of Video SubMenu***
-            var tmpDefaultVideoFile = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.DefaultVideoFileIcon), MenuText = Global.m_ResourceManager.GetString("VideoMenuDefaultVideoFile") };
-            DefaultVideoFile = tmpDefaultVideoFile;
-            var tmpDefaultVideoFolder = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DefaultVideoFolderIcon), MenuText = Global.m_ResourceManager.GetString("VideoMenuDefaultVideoFolder") };
-            DefaultVideoFolder = tmpDefaultVideoFolder;
+            DefaultVideoFile = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.DefaultVideoFileIcon), MenuText = Global.m_ResourceManager.GetString("VideoMenuDefaultVideoFile") };
+            DefaultVideoFolder = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DefaultVideoFolderIcon), MenuText = Global.m_ResourceManager.GetString("VideoMenuDefaultVideoFolder") };
             //***End of Video SubMenu***
 
             //***Start of Game SubMenu***
-            var tmpGameDataUtility = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.GameDataUtilityIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuGameDataUtility") };
-            GameDataUtility = tmpGameDataUtility;
-            var tmpMemoryCardUtility = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.MemoryCardUtilityIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuMemoryCardUtility") };
-            MemoryCardUtility = tmpMemoryCardUtility;
-            var tmpNewInternalMemoryCard = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.NewMemoryCardIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuNewMemoryCard") };
-            NewInternalMemoryCard = tmpNewInternalMemoryCard;
-            var tmpSaveDataUtility = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.SaveDataUtilityIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuSavedDataUtility") };
-            SaveDataUtility = tmpSaveDataUtility;
+            GameDataUtility = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.GameDataUtilityIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuGameDataUtility") };
+            MemoryCardUtility = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.MemoryCardUtilityIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuMemoryCardUtility") };
+            NewInternalMemoryCard = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.NewMemoryCardIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuNewMemoryCard") };
+            SaveDataUtility = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.SaveDataUtilityIcon), MenuText = Global.m_ResourceManager.GetString("GameMenuSavedDataUtility") };
             //***End of Game SubMenu***
 
             //***Start of Network SubMenu***
-            var tmpOnlineInstructions = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.OnlineManualIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuOnlineInstructionManual") };
-            OnlineInstructions = tmpOnlineInstructions;
-            var tmpRemotePlay = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.RemotePlayIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuRemotePlay") };
-            RemotePlay = tmpRemotePlay;
-            var tmpInternetBrowser = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.InternetBrowserIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuInternetBrowser") };
-            InternetBrowser = tmpInternetBrowser;
-            var tmpDownloadManagement = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DownloadManagementIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuDownloadManagement") };
-            DownloadManagement = tmpDownloadManagement;
+            OnlineInstructions = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.OnlineManualIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuOnlineInstructionManual") };
+            RemotePlay = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.RemotePlayIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuRemotePlay") };
+            InternetBrowser = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.InternetBrowserIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuInternetBrowser") };
+            DownloadManagement = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.DownloadManagementIcon), MenuText = Global.m_ResourceManager.GetString("NetworkMenuDownloadManagement") };
             //***End of Network SubMenu***
 
             //***Start of Friends SubMenu***
-            var tmpBlockList = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.BlockListIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuBlockList") };
-            BlockList = tmpBlockList;
-            var tmpAddFriend = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.AddFriendIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuAddFriend") };
-            AddFriend = tmpAddFriend;
-            var tmpPlayersMet = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.PlayersMetIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuPlayersMet") };
-            PlayersMet = tmpPlayersMet;
-            var tmpNewChat = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.StartNewChatIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuStartNewChat") };
-            NewChat = tmpNewChat;
-            var tmpChatRoom = new MenuItem { Index = 4, MenuIcon = Global.GetImage(themedir + myTheme.ChatroomIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuChatRoom") };
-            ChatRoom = tmpChatRoom;
-            var tmpMailBox = new MenuItem { Index = 5, MenuIcon = Global.GetImage(themedir + myTheme.MailboxIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuMailBox") };
-            MailBox = tmpMailBox;
-            var tmpMailBoxSent = new MenuItem { Index = 6, MenuIcon = Global.GetImage(themedir + myTheme.MailboxSentIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuSent") };
-            MailBoxSent = tmpMailBoxSent;
-            var tmpMailBoxRecieved = new MenuItem { Index = 7, MenuIcon = Global.GetImage(themedir + myTheme.MailboxRecievedIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuReceived") };
-            MailBoxRecieved = tmpMailBoxRecieved;
-            var tmpCreateMessage = new MenuItem { Index = 8, MenuIcon = Global.GetImage(themedir + myTheme.CreateMessageIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuCreateMessage") };
-            CreateMessage = tmpCreateMessage;
-            var tmpAccountManagement = new MenuItem { Index = 9, MenuIcon = Global.GetImage(themedir + myTheme.AccountManagementIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuAccountManagement") };
-            AccountManagement = tmpAccountManagement;
+            BlockList = new MenuItem { Index = 0, MenuIcon = Global.GetImage(themedir + myTheme.BlockListIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuBlockList") };
+            AddFriend = new MenuItem { Index = 1, MenuIcon = Global.GetImage(themedir + myTheme.AddFriendIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuAddFriend") };
+            PlayersMet = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.PlayersMetIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuPlayersMet") };
+            NewChat = new MenuItem { Index = 3, MenuIcon = Global.GetImage(themedir + myTheme.StartNewChatIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuStartNewChat") };
+            ChatRoom = new MenuItem { Index = 4, MenuIcon = Global.GetImage(themedir + myTheme.ChatroomIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuChatRoom") };
+            MailBox = new MenuItem { Index = 5, MenuIcon = Global.GetImage(themedir + myTheme.MailboxIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuMailBox") };
+            MailBoxSent = new MenuItem { Index = 6, MenuIcon = Global.GetImage(themedir + myTheme.MailboxSentIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuSent") };
+            MailBoxRecieved = new MenuItem { Index = 7, MenuIcon = Global.GetImage(themedir + myTheme.MailboxRecievedIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuReceived") };
+            CreateMessage = new MenuItem { Index = 8, MenuIcon = Global.GetImage(themedir + myTheme.CreateMessageIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuCreateMessage") };
+            AccountManagement = new MenuItem { Index = 9, MenuIcon = Global.GetImage(themedir + myTheme.AccountManagementIcon), MenuText = Global.m_ResourceManager.GetString("FriendsMenuAccountManagement") };
             //***End of Friends SubMenu***
 
             //***Start of TV SubMenu***
-            var tmpTVSub = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.IconTV), MenuText = Global.m_ResourceManager.GetString("TVMenuWatchTV") };
-            TVSub = tmpTVSub;
+            TVSub = new MenuItem { Index = 2, MenuIcon = Global.GetImage(themedir + myTheme.IconTV), MenuText = Global.m_ResourceManager.GetString("TVMenuWatchTV") };
             //***End of TV SubMenu***
         }
 
@@ -796,7 +754,7 @@ namespace PS3ThemeManager
         /// Each check is separate, so any key is tested against every branch; only one of them
         /// matches a given key.
         /// </summary>
-        private void Form1_KeyUp(object sender, KeyEventArgs e)
+        private void XrossMediaBar_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -1453,7 +1411,7 @@ namespace PS3ThemeManager
             this.Ani04.AnimateWidth = false;
             this.Ani04.Control = this.label2;
             this.Ani04.EndBounds = new System.Drawing.Rectangle(38, -500, 829, 823);
-            this.Ani04.Intervall = 1;
+            this.Ani04.Interval = 1;
             this.Ani04.LoopMode = PS3ThemeManager.Animations.LoopMode.Repeat;
             this.Ani04.StartBounds = new System.Drawing.Rectangle(38, 500, 829, 823);
             this.Ani04.StepSize = 0.05D;
@@ -1509,7 +1467,7 @@ namespace PS3ThemeManager
             this.MinimizeBox = false;
             this.Name = "XrossMediaBar";
             this.Text = "XrossMediaBar";
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.XrossMediaBar_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.Sub02)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Main02)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Sub01)).EndInit();

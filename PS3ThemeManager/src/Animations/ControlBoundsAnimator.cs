@@ -7,7 +7,7 @@ namespace PS3ThemeManager.Animations
 {
     /// <summary>
     /// Moves (and sizes) a control from StartBounds to EndBounds on a timer. Each tick advances the
-    /// position by StepSize, a fraction of the whole way (0.05 takes 20 ticks), every Intervall
+    /// position by StepSize, a fraction of the whole way (0.05 takes 20 ticks), every Interval
     /// milliseconds. With AnimateWidth or AnimateHeight off that size is left as it is.
     /// </summary>
     public class ControlBoundsAnimator : Component, ISupportInitialize
@@ -70,7 +70,7 @@ namespace PS3ThemeManager.Animations
         /// Milliseconds between two steps.
         /// </summary>
         [DefaultValue(10)]
-        public int Intervall
+        public int Interval
         {
             get { return m_Timer.Interval; }
             set { m_Timer.Interval = value; }
