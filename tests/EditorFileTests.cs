@@ -82,7 +82,7 @@ namespace PS3ThemeBuilder.Tests
 			languages.SetItemChecked(1, true);
 			languages.SelectedIndex = 1;
 			Field<TextBox>("txt_Themename").Text = "English name";
-			Call("button3_Click", null, EventArgs.Empty);
+			Call("buttonSaveTheme_Click", null, EventArgs.Empty);
 			Assert.Contains("name=\"Saved Theme\"", File.ReadAllText(xml));
 			Assert.Contains("name=\"English name\"", File.ReadAllText(xml));
 

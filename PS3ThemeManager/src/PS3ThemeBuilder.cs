@@ -526,7 +526,7 @@ namespace PS3ThemeManager
             this.TestDriveButton.TabIndex = 30;
             this.TestDriveButton.Text = "Test Drive";
             this.TestDriveButton.UseVisualStyleBackColor = true;
-            this.TestDriveButton.Click += new System.EventHandler(this.button1_Click);
+            this.TestDriveButton.Click += new System.EventHandler(this.TestDriveButton_Click);
             // 
             // buttonGenerateTheme
             // 
@@ -561,7 +561,7 @@ namespace PS3ThemeManager
             this.buttonSaveTheme.TabIndex = 20;
             this.buttonSaveTheme.Text = "Save Theme";
             this.buttonSaveTheme.UseVisualStyleBackColor = true;
-            this.buttonSaveTheme.Click += new System.EventHandler(this.button3_Click);
+            this.buttonSaveTheme.Click += new System.EventHandler(this.buttonSaveTheme_Click);
             // 
             // buttonNewTheme
             // 
@@ -912,7 +912,7 @@ namespace PS3ThemeManager
             this.PointerYnumericUpDown.Name = "PointerYnumericUpDown";
             this.PointerYnumericUpDown.Size = new System.Drawing.Size(41, 20);
             this.PointerYnumericUpDown.TabIndex = 38;
-            this.PointerYnumericUpDown.ValueChanged += new System.EventHandler(this.numericUpDown2_ValueChanged);
+            this.PointerYnumericUpDown.ValueChanged += new System.EventHandler(this.PointerYnumericUpDown_ValueChanged);
             // 
             // PointerXnumericUpDown
             // 
@@ -925,7 +925,7 @@ namespace PS3ThemeManager
             this.PointerXnumericUpDown.Name = "PointerXnumericUpDown";
             this.PointerXnumericUpDown.Size = new System.Drawing.Size(41, 20);
             this.PointerXnumericUpDown.TabIndex = 37;
-            this.PointerXnumericUpDown.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this.PointerXnumericUpDown.ValueChanged += new System.EventHandler(this.PointerXnumericUpDown_ValueChanged);
             // 
             // pictureBoxPoint
             // 
@@ -962,7 +962,7 @@ namespace PS3ThemeManager
             this.buttonPointerBrowse.TabIndex = 25;
             this.buttonPointerBrowse.Text = "Browse...";
             this.buttonPointerBrowse.UseVisualStyleBackColor = true;
-            this.buttonPointerBrowse.Click += new System.EventHandler(this.button2_Click);
+            this.buttonPointerBrowse.Click += new System.EventHandler(this.buttonPointerBrowse_Click);
             // 
             // pictureBoxPointer
             // 
@@ -1011,7 +1011,7 @@ namespace PS3ThemeManager
             this.FontListBox.Name = "FontListBox";
             this.FontListBox.Size = new System.Drawing.Size(190, 43);
             this.FontListBox.TabIndex = 2;
-            this.FontListBox.SelectedIndexChanged += new System.EventHandler(this.listBox2_SelectedIndexChanged_1);
+            this.FontListBox.SelectedIndexChanged += new System.EventHandler(this.FontListBox_SelectedIndexChanged);
             // 
             // groupBoxThemeColor
             // 
@@ -1276,7 +1276,7 @@ namespace PS3ThemeManager
             this.lbox_MainIcons.Name = "lbox_MainIcons";
             this.lbox_MainIcons.Size = new System.Drawing.Size(156, 186);
             this.lbox_MainIcons.TabIndex = 0;
-            this.lbox_MainIcons.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.lbox_MainIcons.SelectedIndexChanged += new System.EventHandler(this.lbox_MainIcons_SelectedIndexChanged);
             // 
             // tabPage1
             // 
@@ -1621,7 +1621,7 @@ namespace PS3ThemeManager
             this.MaximizeBox = false;
             this.Name = "PS3ThemeBuilder";
             this.Text = "PS3 Theme Builder";
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.PS3ThemeBuilder_KeyUp);
             this.MenuStrip.ResumeLayout(false);
             this.MenuStrip.PerformLayout();
             this.tabPage2.ResumeLayout(false);
@@ -3386,7 +3386,7 @@ namespace PS3ThemeManager
             this.ShowPreview();
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void lbox_MainIcons_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.TopLevelListboxChanged(this.lbox_MainIcons.SelectedIndex);
         }
@@ -3416,7 +3416,7 @@ namespace PS3ThemeManager
             this.CreateNewTheme();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonSaveTheme_Click(object sender, EventArgs e)
         {
             this.SaveThemeText();
             this.SaveXML();
@@ -3537,23 +3537,23 @@ namespace PS3ThemeManager
             this.btn_Generatepreview.Enabled = true;
         }
 
-        private void listBox2_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void FontListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.themeManager.myTheme.Font.selection = this.FontListBox.SelectedIndex;
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void PointerXnumericUpDown_ValueChanged(object sender, EventArgs e)
         {
 
             this.SetPointer((int)this.PointerXnumericUpDown.Value, (int)this.PointerYnumericUpDown.Value, this.PointersListbox.SelectedIndex);
         }
 
-        private void numericUpDown2_ValueChanged(object sender, EventArgs e)
+        private void PointerYnumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             this.SetPointer((int)this.PointerXnumericUpDown.Value, (int)this.PointerYnumericUpDown.Value, this.PointersListbox.SelectedIndex);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonPointerBrowse_Click(object sender, EventArgs e)
         {
             this.openFileDialog.Filter = "PNG Files|*.png";
 
@@ -3720,7 +3720,7 @@ namespace PS3ThemeManager
             
         }
 
-        private void Form1_KeyUp(object sender, KeyEventArgs e)
+        private void PS3ThemeBuilder_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.F5)
             {
@@ -3728,7 +3728,7 @@ namespace PS3ThemeManager
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void TestDriveButton_Click(object sender, EventArgs e)
         { 
             this.TestDriveIt();
         }
