@@ -142,7 +142,7 @@ namespace PS3ThemeManager
             this.buttonClose.TabIndex = 6;
             this.buttonClose.Text = "Close";
             this.buttonClose.UseVisualStyleBackColor = true;
-            this.buttonClose.Click += new System.EventHandler(this.button2_Click);
+            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
             // 
             // labelSelectBackground
             // 
@@ -254,7 +254,7 @@ namespace PS3ThemeManager
         /// <summary>
         /// ControlBox is off, so this button is the visible way to close the dialog.
         /// </summary>
-        private void button2_Click(object sender, System.EventArgs e)
+        private void buttonClose_Click(object sender, System.EventArgs e)
         {
             this.Close();
         }

@@ -25,7 +25,7 @@ namespace PS3ThemeManager
         /// update reports.
         /// </summary>
         internal static double ThisVersion = 3.0f;
-        internal static Download dldiag = new Download();
+        internal static Download LatestDownload = new Download();
 
         /// <summary>
         /// Collects every text node of the advert list in document order. It returns an empty list
@@ -99,7 +99,7 @@ namespace PS3ThemeManager
         }
 
         /// <summary>
-        /// Fills dldiag from text nodes 1, 3 and 4; node 2 is skipped. Any failure, including a
+        /// Fills LatestDownload from text nodes 1, 3 and 4; node 2 is skipped. Any failure, including a
         /// version that will not parse, reports no update.
         /// </summary>
         internal static bool IsUpdateAvailable()
@@ -117,16 +117,16 @@ namespace PS3ThemeManager
                         count++;
                         switch (count)
                         {
-                            case 1: dldiag.Details = versionxml.Value; break;
-                            case 3: dldiag.Version = versionxml.Value; break;
-                            case 4: dldiag.ReleaseDate = versionxml.Value; break;
+                            case 1: LatestDownload.Details = versionxml.Value; break;
+                            case 3: LatestDownload.Version = versionxml.Value; break;
+                            case 4: LatestDownload.ReleaseDate = versionxml.Value; break;
                         }
                     }
                 }
 
                 versionxml.Close();
                 // The server writes the version with a dot, whatever the user's culture.
-                double NewVersion = Double.Parse(dldiag.Version, CultureInfo.InvariantCulture);
+                double NewVersion = Double.Parse(LatestDownload.Version, CultureInfo.InvariantCulture);
                 // A published 20 or 21 is read as 2.0 or 2.1, so "21" does not count as newer than
                 // 3.0.
                 if (NewVersion == 20)

@@ -90,7 +90,6 @@ namespace PS3ThemeManager
             if (String.IsNullOrEmpty(file)) return false;
             bool valid = true;
             Image img = Global.GetImage(file);
-            System.IO.FileInfo fInfo = new FileInfo(file);
             if (img.Width != width || img.Height != height)
             {
                 MessageBox.Show("Invalid Dimensions, the image must be: " + width + " x " + height);

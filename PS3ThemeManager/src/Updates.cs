@@ -5,7 +5,7 @@ namespace PS3ThemeManager
 {
     /// <summary>
     /// Tells of a newer release: the version, release date and details that
-    /// Global.IsUpdateAvailable read into Global.dldiag, beside this program's version.
+    /// Global.IsUpdateAvailable read into Global.LatestDownload, beside this program's version.
     /// </summary>
     public class Updates : Form
     {
@@ -19,11 +19,11 @@ namespace PS3ThemeManager
         public Updates()
         {
             InitializeComponent();
-            this.labelAvailableVersion.Text = Global.m_ResourceManager.GetString("AvailableVersion") + " " + Global.dldiag.Version;
+            this.labelAvailableVersion.Text = Global.m_ResourceManager.GetString("AvailableVersion") + " " + Global.LatestDownload.Version;
             this.labelYourVersion.Text = Global.m_ResourceManager.GetString("YourVersion") + " " + Global.ThisVersion.ToString("0.0", CultureInfo.InvariantCulture);
-            this.labelReleaseDate.Text = Global.m_ResourceManager.GetString("ReleaseDate") + " " + Global.dldiag.ReleaseDate;
+            this.labelReleaseDate.Text = Global.m_ResourceManager.GetString("ReleaseDate") + " " + Global.LatestDownload.ReleaseDate;
             this.labelUpdateDetails.Text = Global.m_ResourceManager.GetString("UpdateDetails");
-            this.txt_Details.Text = Global.dldiag.Details;
+            this.txt_Details.Text = Global.LatestDownload.Details;
             this.buttonClose.Text = Global.m_ResourceManager.GetString("Close");
         }
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using PS3ThemeManager.FormStyles;
 using PS3ThemeManager;
-using System;
 namespace PS3ThemeManager.FormStyles
 {
     public partial class ThemeInformation : UserControl

@@ -87,7 +87,7 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
                 progressBar2.Value = progressBar2.Maximum;
             }
 
-            label3.Text = (Helpers.SoundEffectBytesRemaining).ToString();
+            label3.Text = Helpers.SoundEffectBytesRemaining.ToString();
         }
 
 
@@ -148,62 +148,62 @@ namespace PS3ThemeManager.FormStyles.DefaultComponents
 
        private void Color01_Click(object sender, EventArgs e)
         {
-            SetThemeColor(1);
+            SetThemeColor((int)Colors.Color01);
         }
 
         private void Color02_Click(object sender, EventArgs e)
         {
-            SetThemeColor(2);
+            SetThemeColor((int)Colors.Color02);
         }
 
         private void Color03_Click(object sender, EventArgs e)
         {
-            SetThemeColor(3);
+            SetThemeColor((int)Colors.Color03);
         }
 
         private void Color04_Click(object sender, EventArgs e)
         {
-            SetThemeColor(4);
+            SetThemeColor((int)Colors.Color04);
         }
 
         private void Color05_Click(object sender, EventArgs e)
         {
-            SetThemeColor(5);
+            SetThemeColor((int)Colors.Color05);
         }
 
         private void Color06_Click(object sender, EventArgs e)
         {
-            SetThemeColor(6);
+            SetThemeColor((int)Colors.Color06);
         }
 
         private void Color07_Click(object sender, EventArgs e)
         {
-            SetThemeColor(7);
+            SetThemeColor((int)Colors.Color07);
         }
 
         private void Color08_Click(object sender, EventArgs e)
         {
-            SetThemeColor(8);
+            SetThemeColor((int)Colors.Color08);
         }
 
         private void Color09_Click(object sender, EventArgs e)
         {
-            SetThemeColor(9);
+            SetThemeColor((int)Colors.Color09);
         }
 
         private void Color10_Click(object sender, EventArgs e)
         {
-            SetThemeColor(10);
+            SetThemeColor((int)Colors.Color10);
         }
 
         private void Color11_Click(object sender, EventArgs e)
         {
-            SetThemeColor(11);
+            SetThemeColor((int)Colors.Color11);
         }
 
         private void Color12_Click(object sender, EventArgs e)
         {
-            SetThemeColor(12);
+            SetThemeColor((int)Colors.Color12);
 
         }
 
